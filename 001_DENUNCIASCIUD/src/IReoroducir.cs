@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using clases_generales;
+using Xamarin.Forms;
+
+
+namespace DENUNCIAS_CIUD
+{
+    /// <summary>
+    /// Contract with no implementation in the shared code, so each platform must supply its own to
+    /// be resolved at run time.
+    /// </summary>
+    public interface IReoroducir
+    {
+        void play_audio(int accion, Image img, List<urls_audio> url_audios, string rubro);
+    }
+}

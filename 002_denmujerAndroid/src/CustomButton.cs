@@ -1,0 +1,12 @@
+namespace den_mujer.Android
+{
+    /// <summary>
+    /// An empty class with no members.
+    /// </summary>
+    public class CustomButton
+    {
+        public CustomButton()
+        {
+        }
+    }
+}
