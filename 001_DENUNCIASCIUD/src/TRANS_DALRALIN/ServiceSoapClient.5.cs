@@ -6,8 +6,6 @@ namespace DENUNCIAS_CIUD.TRANS_DALRALIN {
     using System.Xml.Serialization;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceSoapClient : System.ServiceModel.ClientBase<ServiceSoap>, ServiceSoap {
 
         private object[] OnEndinsertarReporteCiudadano(System.IAsyncResult result) {

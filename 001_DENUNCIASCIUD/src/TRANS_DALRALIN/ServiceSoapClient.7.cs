@@ -6,33 +6,7 @@ namespace DENUNCIAS_CIUD.TRANS_DALRALIN {
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceSoapClient : System.ServiceModel.ClientBase<DENUNCIAS_CIUD.TRANS_DALRALIN.ServiceSoap>, DENUNCIAS_CIUD.TRANS_DALRALIN.ServiceSoap {
-
-        private BeginOperationDelegate onBeginesNumeroPermitidoRCDelegate;
-
-        private EndOperationDelegate onEndesNumeroPermitidoRCDelegate;
-
-        private System.Threading.SendOrPostCallback onesNumeroPermitidoRCCompletedDelegate;
-
-        private BeginOperationDelegate onBegincheckUSAPlateDelegate;
-
-        private EndOperationDelegate onEndcheckUSAPlateDelegate;
-
-        private System.Threading.SendOrPostCallback oncheckUSAPlateCompletedDelegate;
-
-        private BeginOperationDelegate onBeginOpenDelegate;
-
-        private EndOperationDelegate onEndOpenDelegate;
-
-        private System.Threading.SendOrPostCallback onOpenCompletedDelegate;
-
-        private BeginOperationDelegate onBeginCloseDelegate;
-
-        private EndOperationDelegate onEndCloseDelegate;
-
-        private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         bool DENUNCIAS_CIUD.TRANS_DALRALIN.ServiceSoap.EndesNumeroPermitidoRC(System.IAsyncResult result) {
@@ -218,7 +192,7 @@ namespace DENUNCIAS_CIUD.TRANS_DALRALIN {
             return ServiceSoapClient.GetEndpointAddress(EndpointConfiguration.ServiceSoap);
         }
         
-        private class ServiceSoapClientChannel : ChannelBase<DENUNCIAS_CIUD.TRANS_DALRALIN.ServiceSoap>, DENUNCIAS_CIUD.TRANS_DALRALIN.ServiceSoap {
+        private partial class ServiceSoapClientChannel : ChannelBase<DENUNCIAS_CIUD.TRANS_DALRALIN.ServiceSoap>, DENUNCIAS_CIUD.TRANS_DALRALIN.ServiceSoap {
             
             public ServiceSoapClientChannel(System.ServiceModel.ClientBase<DENUNCIAS_CIUD.TRANS_DALRALIN.ServiceSoap> client) : 
                     base(client) {

@@ -5,78 +5,6 @@ namespace DENUNCIAS_CIUD.TRANS_INSERTAR {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="clases.consultas.consecutivo_folio_id_registro", Namespace="http://schemas.datacontract.org/2004/07/denuncias_ciudadanas_wcf.clases")]
-    public partial class clases_consultasconsecutivo_folio_id_registro : object, System.Runtime.Serialization.IExtensibleDataObject {
-        
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        private int consecutivo_c4Field;
-        
-        private int id_registroField;
-        
-        private bool respuestaField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int consecutivo_c4 {
-            get {
-                return this.consecutivo_c4Field;
-            }
-            set {
-                if ((this.consecutivo_c4Field.Equals(value) != true)) {
-                    this.consecutivo_c4Field = value;
-                    this.RaisePropertyChanged("consecutivo_c4");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int id_registro {
-            get {
-                return this.id_registroField;
-            }
-            set {
-                if ((this.id_registroField.Equals(value) != true)) {
-                    this.id_registroField = value;
-                    this.RaisePropertyChanged("id_registro");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool respuesta {
-            get {
-                return this.respuestaField;
-            }
-            set {
-                if ((this.respuestaField.Equals(value) != true)) {
-                    this.respuestaField = value;
-                    this.RaisePropertyChanged("respuesta");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="TRANS_INSERTAR.Iw_insertar")]
     public interface Iw_insertar {
@@ -89,7 +17,7 @@ namespace DENUNCIAS_CIUD.TRANS_INSERTAR {
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/Iw_insertar/registrar_denuncia", ReplyAction="http://tempuri.org/Iw_insertar/registrar_denunciaResponse")]
         System.IAsyncResult Beginregistrar_denuncia(string sexo, string municipio, string colonia, string calle, string inter, string dom_particular, string hechos, string latitud, string longitud, int tipo_denuncia, int tipo_denunciante, string telefono, System.AsyncCallback callback, object asyncState);
         
-        System.Collections.ObjectModel.ObservableCollection<clases_consultasconsecutivo_folio_id_registro> Endregistrar_denuncia(System.IAsyncResult result);
+        System.Collections.ObjectModel.ObservableCollection<DENUNCIAS_CIUD.TRANS_INSERTAR.clases_consultasconsecutivo_folio_id_registro> Endregistrar_denuncia(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/Iw_insertar/enviar_correo", ReplyAction="http://tempuri.org/Iw_insertar/enviar_correoResponse")]
         System.IAsyncResult Beginenviar_correo(string destinatario, string cuerpo_mensaje, string folio_denuncia, int anonima, string latitud, string longitud, System.AsyncCallback callback, object asyncState);
