@@ -325,6 +325,7 @@ namespace DENUNCIAS_CIUD.TRANS_CONSULTAR {
         private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration) {
             if ((endpointConfiguration == EndpointConfiguration.BasicHttpBinding_Iw_consultar)) {
                 System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
+                result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
                 result.MaxBufferSize = int.MaxValue;
                 result.MaxReceivedMessageSize = int.MaxValue;
                 return result;

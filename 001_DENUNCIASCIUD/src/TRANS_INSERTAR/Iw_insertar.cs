@@ -591,6 +591,7 @@ namespace DENUNCIAS_CIUD.TRANS_INSERTAR {
         private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration) {
             if ((endpointConfiguration == EndpointConfiguration.BasicHttpBinding_Iw_insertar)) {
                 System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
+                result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
                 result.MaxBufferSize = int.MaxValue;
                 result.MaxReceivedMessageSize = int.MaxValue;
                 return result;
