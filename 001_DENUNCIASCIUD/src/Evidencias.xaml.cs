@@ -1,4 +1,4 @@
-using clases_generales;
+using static DENUNCIAS_CIUD.clases_generales;
 using DENUNCIAS_CIUD.TRANS_INSERTAR;
 using Newtonsoft.Json;
 using Plugin.Permissions;

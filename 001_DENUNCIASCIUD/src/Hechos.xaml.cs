@@ -6,7 +6,7 @@ using Plugin.Media.Abstractions;
 using Plugin.Permissions.Abstractions;
 using DENUNCIAS_CIUD;
 using DENUNCIAS_CIUD.TRANS_CONSULTAR;
-using clases_generales;
+using static DENUNCIAS_CIUD.clases_generales;
 using Newtonsoft.Json;
 using System.Collections.ObjectModel;
 

@@ -1,4 +1,4 @@
-using clases_generales;
+using static DENUNCIAS_CIUD.clases_generales;
 using System;
 using System.Collections.Generic;
 

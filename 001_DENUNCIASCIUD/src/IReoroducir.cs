@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using clases_generales;
+using static DENUNCIAS_CIUD.clases_generales;
 using Xamarin.Forms;
 
 

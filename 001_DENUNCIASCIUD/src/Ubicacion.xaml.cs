@@ -2,7 +2,7 @@ using System;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Maps;
-using clases_generales;
+using static DENUNCIAS_CIUD.clases_generales;
 using Plugin.Media;
 using Plugin.Media.Abstractions;
 using Plugin.Geolocator;

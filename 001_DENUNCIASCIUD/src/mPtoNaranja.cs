@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using clases_consultas;
+using static DENUNCIAS_CIUD.clases_consultas;
 using System.Net.Http;
 using Xamarin.Forms; 
 

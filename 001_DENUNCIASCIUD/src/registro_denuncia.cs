@@ -1131,7 +1131,7 @@ namespace DENUNCIAS_CIUD
         /// </summary>
         /// <param name="id_mun"></param>
         /// <returns></returns>
-        private string sigla_municipio(int id_mun)
+        internal static string sigla_municipio(int id_mun)
         {
             string sig_mun = "";
 
@@ -1168,7 +1168,7 @@ namespace DENUNCIAS_CIUD
         /// <param name="maxWidth"></param>
         /// <param name="maxHeight"></param>
         /// <returns></returns>
-        public string redimensionar_imagen(byte[] data, string targetFile, float maxWidth, float maxHeight)
+        public static string redimensionar_imagen(byte[] data, string targetFile, float maxWidth, float maxHeight)
         {
             IRedimensionar irec_redimensionar = DependencyService.Get<IRedimensionar>();
 
@@ -1176,7 +1176,7 @@ namespace DENUNCIAS_CIUD
             // upload_multimedia skips it.
             if (!targetFile.ToLower().EndsWith("png") && !targetFile.ToLower().EndsWith("jpg"))
             {
-                DisplayAlert("Error", "Formato de imagen invalido", "Aceptar");
+                Application.Current.MainPage.DisplayAlert("Error", "Formato de imagen invalido", "Aceptar");
 
                 targetFile = "";
             }
@@ -1191,12 +1191,12 @@ namespace DENUNCIAS_CIUD
         }
 
         /// <summary>
-        /// Metodo que subira las fotos y los audios
+        /// Metodo que subira las fotos y los audios (Enviar_Denuncia también lo usa, con su cliente ir)
         /// </summary>
         /// <param name="u"></param>
         /// <param name="a"></param>
         /// <param name="folio"></param>
-        public  void upload_multimedia(List<clases_generales.urls> u,List<clases_generales.urls_audio> a, string folio)
+        internal static void upload_multimedia(TRANS_INSERTAR.Iw_insertarClient ir, List<clases_generales.urls> u,List<clases_generales.urls_audio> a, string folio)
         {
             string file_to_upload = "";
             string file_to_upload_1 = "";
@@ -1255,7 +1255,7 @@ namespace DENUNCIAS_CIUD
             }
         }
 
-        private void Ir_Subir_ArchivoCompleted(object sender, subir_archivoCompletedEventArgs e)
+        private static void Ir_Subir_ArchivoCompleted(object sender, subir_archivoCompletedEventArgs e)
         {
             Device.BeginInvokeOnMainThread(async () =>
             {
@@ -1274,7 +1274,7 @@ namespace DENUNCIAS_CIUD
         private async Task subir_archivos(List<clases_generales.urls> u, List<clases_generales.urls_audio> a, string folio)
         {
             l_registrando.Text = "Subiendo archivos";
-            upload_multimedia(u,a,folio);
+            upload_multimedia(ir,u,a,folio);
         }
 
         /// <summary>
@@ -1559,6 +1559,44 @@ namespace DENUNCIAS_CIUD
 
 
         /// <summary>
+        /// Arma el folio a partir del municipio y del consecutivo que regresa registrar_denuncia;
+        /// Enviar_Denuncia lo arma con este mismo método.
+        /// </summary>
+        internal static string armar_folio(string mun_id, string con_folio, out string num_rot)
+        {
+            num_rot = "";
+
+            // The consecutive is left-padded to 5 digits; for example, 42 becomes "00042".
+            // A consecutive longer than 5 digits leaves num_rot empty.
+            if (con_folio.ToString().Length == 1)
+            {
+                num_rot = "0000" + con_folio;
+            }
+            else if (con_folio.ToString().Length == 2)
+            {
+                num_rot = "000" + con_folio;
+            }
+            else if (con_folio.ToString().Length == 3)
+            {
+                num_rot = "00" + con_folio;
+            }
+            else if (con_folio.ToString().Length == 4)
+            {
+                num_rot = "0" + con_folio;
+            }
+            else if (con_folio.ToString().Length == 5)
+            {
+                num_rot = con_folio;
+            }
+
+            var sigla_mun = sigla_municipio(Int32.Parse(mun_id));
+            // The format is "00" + municipality ID + "-" + prefix + "-" + consecutive +
+            // "-" + ddMMyy. Example: mun_id "2" and consecutive 42 give
+            // "002-TIJ-00042-ddMMyy", using the current date.
+            return "00" + mun_id + "-" + sigla_mun + "-" + num_rot + "-" + DateTime.Now.ToString("ddMMyy");
+        }
+
+        /// <summary>
         /// This is the first link of the chain. The registration returns the record ID and the
         /// consecutive; this handler builds the folio and calls registrar_folio, whose handler
         /// uploads the files and shows the result. An ID_REGISTRO of "0" means the registration
@@ -1572,37 +1610,7 @@ namespace DENUNCIAS_CIUD
 
                 if (c_folio[0].ID_REGISTRO != "0")
                 {
-
-                    string num_rot = "";
-
-                    // The consecutive is left-padded to 5 digits; for example, 42 becomes "00042".
-                    // A consecutive longer than 5 digits leaves num_rot empty.
-                    if (c_folio[0].CON_FOLIO.ToString().Length == 1)
-                    {
-                        num_rot = "0000" + c_folio[0].CON_FOLIO;
-                    }
-                    else if (c_folio[0].CON_FOLIO.ToString().Length == 2)
-                    {
-                        num_rot = "000" + c_folio[0].CON_FOLIO;
-                    }
-                    else if (c_folio[0].CON_FOLIO.ToString().Length == 3)
-                    {
-                        num_rot = "00" + c_folio[0].CON_FOLIO;
-                    }
-                    else if (c_folio[0].CON_FOLIO.ToString().Length == 4)
-                    {
-                        num_rot = "0" + c_folio[0].CON_FOLIO;
-                    }
-                    else if (c_folio[0].CON_FOLIO.ToString().Length == 5)
-                    {
-                        num_rot = c_folio[0].CON_FOLIO;
-                    }
-
-                    var sigla_mun = sigla_municipio(Int32.Parse(mun_id));
-                    // The format is "00" + municipality ID + "-" + prefix + "-" + consecutive +
-                    // "-" + ddMMyy. Example: mun_id "2" and consecutive 42 give
-                    // "002-TIJ-00042-ddMMyy", using the current date.
-                    folio = "00" + mun_id + "-" + sigla_mun + "-" + num_rot + "-" + DateTime.Now.ToString("ddMMyy");
+                    folio = armar_folio(mun_id, c_folio[0].CON_FOLIO, out string num_rot);
 
                     ir.registrar_folioAsync((folio), Int32.Parse(c_folio[0].ID_REGISTRO), (num_rot), -1);
                 }

@@ -4,7 +4,7 @@ using System.IO;
 using Android.Media;
 using den_mujer.Android;
 using DENUNCIAS_CIUD;
-using DENUNCIAS_CIUD.clases_generales;
+using static DENUNCIAS_CIUD.clases_generales;
 using Xamarin.Forms;
 
 [assembly: Dependency(typeof(Grabar))] 

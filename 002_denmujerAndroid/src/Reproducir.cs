@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using den_mujer.Android;
 using DENUNCIAS_CIUD;
-using DENUNCIAS_CIUD.clases_generales;
+using static DENUNCIAS_CIUD.clases_generales;
 using Xamarin.Forms;
 
 [assembly: Dependency(typeof(Reproducir))] //Esto es para que XamarinForms lo pueda encontrar
