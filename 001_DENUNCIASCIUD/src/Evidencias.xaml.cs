@@ -361,7 +361,7 @@ namespace DENUNCIAS_CIUD
 
             // The updated complaint is sent to the previous page through MessagingCenter before
             // popping, so that page sees the current evidence.
-            MessagingCenter.Send<Page, mDenuncia>(this, "UpdateFromHe", denunciar);
+            MessagingCenter.Send<Page, mDenuncia>(this, "UpdateFromEv", denunciar);
             await Navigation.PopAsync();
         }
 

@@ -322,9 +322,8 @@ namespace DENUNCIAS_CIUD
         {
             try
             {
-                // tracking is true after a sent alert, so this branch removes the handler instead
-                // of adding it.
-                if (tracking)
+                // Listening now means this call stops it, so the handler goes; otherwise it is added.
+                if (CrossGeolocator.Current.IsListening)
                     CrossGeolocator.Current.PositionChanged -= Current_PositionChanged;
                 else
                     CrossGeolocator.Current.PositionChanged += Current_PositionChanged;
