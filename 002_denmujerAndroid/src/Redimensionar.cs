@@ -7,8 +7,8 @@ using Xamarin.Forms;
 namespace den_mujer.Android
 {
 	/// <summary>
-	/// Builds the destination path for an image in the media folder; the size limits and data are
-	/// not used here.
+	/// Decodes the image in data, fits it within max_width x max_height keeping its aspect ratio, and
+	/// writes it as JPEG at the media-folder path it returns.
 	/// </summary>
 	public class Redimensionar : IRedimensionar
 	{
@@ -21,6 +21,12 @@ namespace den_mujer.Android
 		{
             string ruta_dy_ar = "/storage/emulated/0/denuncia_multimedia";
             string ruta_final = ruta_dy_ar + "/" + nombre_archivo;
+            Bitmap imagen = BitmapFactory.DecodeByteArray(data, 0, data.Length);
+            float escala = System.Math.Min(max_width / imagen.Width, max_height / imagen.Height);
+            imagen = Bitmap.CreateScaledBitmap(imagen, (int)(imagen.Width * escala), (int)(imagen.Height * escala), true);
+            System.IO.Directory.CreateDirectory(ruta_dy_ar);
+            using (var archivo = System.IO.File.Create(ruta_final))
+                imagen.Compress(Bitmap.CompressFormat.Jpeg, 100, archivo);
 			return ruta_final;
 		}
 	}
