@@ -47,10 +47,10 @@ namespace den_mujer.Android
                     // names the recorder writes.
                     if (url_audios[i].DESCR.EndsWith(rubro + ".mp4"))
                     {
-                        if (player == null)
-                        {
-                            player = new global::Android.Media.MediaPlayer();
-                        }
+                        // A note still playing (another section's) is released, so that only
+                        // this player's completion handler runs.
+                        player?.Release();
+                        player = new global::Android.Media.MediaPlayer();
 
                         player.Reset();
                         player.SetDataSource(url_audios[i].DESCR);
