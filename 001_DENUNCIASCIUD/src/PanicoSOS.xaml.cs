@@ -55,6 +55,8 @@ namespace DENUNCIAS_CIUD
         {
             btnPanico.Pressed += BtnPanico_Pressed;
             btnPanico.Released += BtnPanico_Released;
+            wsC4.alertaPanicoPorEllasCompleted += WsC4_AlertaPanicoPorEllasCompleted;
+            wsC4.alertaPanicoUbicacionPorEllasCompleted += WsC4_AlertaPanicoUbicacionPorEllasCompleted;
             var Click_Retro = new TapGestureRecognizer();
             Click_Retro.Tapped += Click_Retro_Tapped;
             img_retro.GestureRecognizers.Add(Click_Retro);
@@ -70,6 +72,7 @@ namespace DENUNCIAS_CIUD
             {
                 if (CrossGeolocator.Current.IsListening)
                     await CrossGeolocator.Current.StopListeningAsync();
+                CrossGeolocator.Current.PositionChanged -= Current_PositionChanged;
                 tracking = false;
                 btnPanico.Image = "btn_panico1.png";
                 l_grabando.IsVisible = false;
@@ -107,6 +110,7 @@ namespace DENUNCIAS_CIUD
             {
                 if (CrossGeolocator.Current.IsListening)
                     await CrossGeolocator.Current.StopListeningAsync();
+                CrossGeolocator.Current.PositionChanged -= Current_PositionChanged;
                 tracking = false;
                 btnPanico.Image = "btn_panico1.png";
                 l_grabando.IsVisible = false;
@@ -231,10 +235,6 @@ namespace DENUNCIAS_CIUD
                         var position = await locator.GetPositionAsync(TimeSpan.FromMilliseconds(100000));
                         latitud = position.Latitude;
                         longitud = position.Longitude;
-                        // The handlers are added on every alert, so repeated alerts on this page
-                        // add one handler per alert.
-                        wsC4.alertaPanicoPorEllasCompleted += WsC4_AlertaPanicoPorEllasCompleted;
-                        wsC4.alertaPanicoUbicacionPorEllasCompleted += WsC4_AlertaPanicoUbicacionPorEllasCompleted;
                         // municipio is async void and is not awaited, so dom and mun may still
                         // hold old or empty values when the alert is sent.
                         municipio(latitud, longitud);

@@ -209,6 +209,7 @@ namespace DENUNCIAS_CIUD
                 item.Order = ToolbarItemOrder.Primary;
                 item.Priority = 2;
                 item.Command = new Command(salir);
+                pagina.ToolbarItems.Add(item);
             }
 
             NavigationPage.SetBackButtonTitle(this, "");
@@ -929,12 +930,12 @@ namespace DENUNCIAS_CIUD
 
                     // Random.Next(n, n + 1) always returns n, so the middle part is seconds plus
                     // milliseconds. Example: second 12 and millisecond 345 give 357, and a name
-                    // ending "_357_2.3gp". The send validation relies on the "_<rubro>.3gp"
-                    // ending.
+                    // ending "_357_2.mp4". The send validation, the recorder and the player rely
+                    // on the "_<rubro>.mp4" ending, as in Evidencias.
                     int num_milisegundos = DateTime.Now.Second + DateTime.Now.Millisecond;
                     var filename = DateTime.Now.ToString("ddMMYYYY") + DateTime.Now.Second.ToString() + "_" +
                         random.Next(num_milisegundos, num_milisegundos + 1).ToString() + "_" +rubro+
-                        ".3gp";
+                        ".mp4";
                     // Mode 1 starts recording and returns the file path, which is kept until the
                     // stop tap.
                     url_audio = irec_grabar.grabar_audio(1, filename, url_audios,rubro);
@@ -966,6 +967,19 @@ namespace DENUNCIAS_CIUD
         {
             IReoroducir irec_reproducir = DependencyService.Get<IReoroducir>();
             FileImageSource source = (FileImageSource)img.Source;
+
+            // As in Evidencias, the icon holds the state: btn_playing.png means this section's note
+            // is playing, so the tap stops it (mode 2); otherwise it plays it (mode 1).
+            if (source.File == "btn_playing.png")
+            {
+                img.Source = "play_grabacion.png";
+                irec_reproducir.play_audio(2, img, url_audios, rubro);
+            }
+            else
+            {
+                img.Source = "btn_playing.png";
+                irec_reproducir.play_audio(1, img, url_audios, rubro);
+            }
         }
 
         /// <summary>
@@ -1323,21 +1337,21 @@ namespace DENUNCIAS_CIUD
                 int val_existe_audio_tipo_2 = 0;
                 int val_existe_audio_tipo_3 = 0;
 
-                // Recorded audio is detected only by its filename suffix "<rubro>.3gp", as built
+                // Recorded audio is detected only by its filename suffix "<rubro>.mp4", as built
                 // in grabar_audio.
                 for (int i = 0; i < url_audios.Count; i++)
                 {
-                    if (url_audios[i].DESCR.EndsWith(1.ToString()+".3gp"))
+                    if (url_audios[i].DESCR.EndsWith(1.ToString()+".mp4"))
                     {
                         val_existe_audio_tipo_1 = 1;
                     }
 
-                    if (url_audios[i].DESCR.EndsWith(2.ToString() + ".3gp"))
+                    if (url_audios[i].DESCR.EndsWith(2.ToString() + ".mp4"))
                     {
                         val_existe_audio_tipo_2 = 2;
                     }
 
-                    if (url_audios[i].DESCR.EndsWith(3.ToString() + ".3gp"))
+                    if (url_audios[i].DESCR.EndsWith(3.ToString() + ".mp4"))
                     {
                         val_existe_audio_tipo_3 = 3;
                     }
@@ -1551,6 +1565,9 @@ namespace DENUNCIAS_CIUD
                         //Insertamos y mostramos el folio en la misma transaccion
                         ir.registrar_folioCompleted += Ir_Registrar_FolioCompleted;
 
+                        // The form asks no victim/witness type, so tipo_denunciante goes as 0.
+                        ir.registrar_denunciaAsync(sexo, mun_id, txt_colonia_aux.Text, txt_calle_aux.Text, txt_inter_aux.Text, txt_no_casa.Text,
+                            ed_sucedo.Text, latitud.ToString(), longitud.ToString(), denuncia_anonima, 0, txt_tel.Text);
 
                     }
                 }

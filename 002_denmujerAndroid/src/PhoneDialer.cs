@@ -8,8 +8,8 @@ using Uri = Android.Net.Uri;
 namespace den_mujer.Android
 {
     /// <summary>
-    /// Calls a number through the phone's dialer with a call intent; the phone permission is asked first by the
-    /// shared code.
+    /// Opens the phone's dialer on the number with a dial intent, which needs no permission: the shared code
+    /// dials whatever the answer to its phone permission.
     /// </summary>
     public class PhoneDialer : IPhoneDialer
     {
@@ -19,7 +19,7 @@ namespace den_mujer.Android
             if (context == null)
                 return false;
 
-            var intent = new Intent(Intent.ActionCall);
+            var intent = new Intent(Intent.ActionDial);
             intent.SetData(Uri.Parse("tel:" + number));
             context.StartActivity(intent);
             return true;
