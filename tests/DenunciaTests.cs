@@ -342,23 +342,11 @@ static class Denuncias
     public static string Medios()
     {
         var m = Directory.CreateTempSubdirectory("medios").FullName;
-        Ffmpeg("-f", "lavfi", "-i", "testsrc=size=1600x1200", "-frames:v", "1", Path.Combine(m, "foto.jpg"));
-        Ffmpeg("-f", "lavfi", "-i", "testsrc=size=320x240", "-frames:v", "1", Path.Combine(m, "otra.jpg"));
-        Ffmpeg("-f", "lavfi", "-i", "testsrc=size=64x64", "-frames:v", "1", Path.Combine(m, "dibujo.gif"));
-        Ffmpeg("-f", "lavfi", "-i", "testsrc=size=320x240:rate=10", "-t", "1", "-pix_fmt", "yuv420p", Path.Combine(m, "video.mp4"));
+        Telefonos.Ffmpeg("-f", "lavfi", "-i", "testsrc=size=1600x1200", "-frames:v", "1", Path.Combine(m, "foto.jpg"));
+        Telefonos.Ffmpeg("-f", "lavfi", "-i", "testsrc=size=320x240", "-frames:v", "1", Path.Combine(m, "otra.jpg"));
+        Telefonos.Ffmpeg("-f", "lavfi", "-i", "testsrc=size=64x64", "-frames:v", "1", Path.Combine(m, "dibujo.gif"));
+        Telefonos.Ffmpeg("-f", "lavfi", "-i", "testsrc=size=320x240:rate=10", "-t", "1", "-pix_fmt", "yuv420p", Path.Combine(m, "video.mp4"));
         return m;
-    }
-
-    static void Ffmpeg(params string[] argumentos)
-    {
-        var inicio = new ProcessStartInfo("ffmpeg") { RedirectStandardError = true };
-        foreach (var a in new[] { "-nostdin", "-v", "error", "-y" }.Concat(argumentos)) inicio.ArgumentList.Add(a);
-        using (var f = Process.Start(inicio))
-        {
-            f.StandardError.ReadToEnd();
-            f.WaitForExit();
-            Assert.Equal(0, f.ExitCode);
-        }
     }
 
     // The view named nombre (its x:Name field) on the page on top of the report's navigation.

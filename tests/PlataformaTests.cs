@@ -35,17 +35,6 @@ public class PlataformaTests : IDisposable
         return ruta;
     }
 
-    static void Ffmpeg(params string[] argumentos)
-    {
-        var inicio = new ProcessStartInfo("ffmpeg") { RedirectStandardError = true };
-        foreach (var a in new[] { "-nostdin", "-v", "error", "-y" }) inicio.ArgumentList.Add(a);
-        foreach (var a in argumentos) inicio.ArgumentList.Add(a);
-        using var p = Process.Start(inicio);
-        p.StandardError.ReadToEnd();
-        p.WaitForExit();
-        Assert.Equal(0, p.ExitCode);
-    }
-
     [Fact]
     public void CloseApp_termina_la_app_y_no_las_pruebas()
     {
@@ -61,7 +50,7 @@ public class PlataformaTests : IDisposable
     {
         var p = Encender();
         string video = Path.Combine(Carpeta, "video_h10.mp4");
-        Ffmpeg("-f", "lavfi", "-i", "testsrc=duration=1:size=160x120:rate=10", "-f", "lavfi", "-i", "sine=duration=1", "-shortest", video);
+        Telefonos.Ffmpeg("-f", "lavfi", "-i", "testsrc=duration=1:size=160x120:rate=10", "-f", "lavfi", "-i", "sine=duration=1", "-shortest", video);
         byte[] antes = File.ReadAllBytes(video);
         Assert.Equal(video, p.Invocar(() => DependencyService.Get<IComprimirVideo>().comprimirVideo(video)));
         Assert.Equal(antes, File.ReadAllBytes(video));
@@ -193,7 +182,7 @@ public class PlataformaTests : IDisposable
     {
         var p = Encender();
         string nota = Path.Combine(Carpeta, "nota_h10_1.mp4"), otra = Path.Combine(Carpeta, "nota_h10_2.mp4");
-        Ffmpeg("-f", "lavfi", "-i", "anullsrc=r=44100:cl=mono", "-t", "0.4", "-c:a", "aac", "-f", "mp4", nota);
+        Telefonos.Ffmpeg("-f", "lavfi", "-i", "anullsrc=r=44100:cl=mono", "-t", "0.4", "-c:a", "aac", "-f", "mp4", nota);
         File.Copy(nota, otra, true);
         var audios = new List<urls_audio> { new urls_audio { DESCR = nota, RUBRO = "1" }, new urls_audio { DESCR = otra, RUBRO = "2" } };
         Image img = new Image { Source = "btn_playing.png" }, img2 = new Image { Source = "btn_playing.png" };

@@ -52,14 +52,14 @@ public class RegistroTests
         int n = Servicios.Lineas.Length;
         s = p.Ejecutar("tap b_enviar_denuncia");
         Assert.Contains("registrar_denuncia sexo=\"F\" municipio=\"2\" colonia=\"Centro\" calle=\"Revolucion\" inter=\"Tercera\" dom_particular=\"123\" hechos=\"Me golpeó en la calle\" latitud=\"32.5149\" longitud=\"-117.0382\" tipo_denuncia=0 tipo_denunciante=0 telefono=\"6861234567\"",
-            Registros.Linea(n, "registrar_denuncia"));
-        string folio = Regex.Match(Registros.Linea(n, "registrar_folio"), "folio=\"(002-TIJ-\\d{5}-\\d{6})\".* -> 1$").Groups[1].Value;
+            Servicios.Esperar("registrar_denuncia", desde: n));
+        string folio = Regex.Match(Servicios.Esperar("registrar_folio", desde: n), "folio=\"(002-TIJ-\\d{5}-\\d{6})\".* -> 1$").Groups[1].Value;
         Assert.NotEmpty(folio);
         Assert.Contains($"-- alerta «Mensaje»: Se ha registrado su denuncia con folio: {folio}, en un momento recibirá un correo", s);
-        Assert.Contains("tipo=3 consecutivo=0 rubro_audio_hechos=\"3\"", Registros.Linea(n, "_3.mp4\""));
-        Assert.Contains($"url=\"{folio}-0.jpg\" tipo=1", Registros.Linea(n, $"{folio}-0.jpg"));
-        Assert.Contains("tipo=2 consecutivo=1 rubro_audio_hechos=\"\" formato_video=\"mp4\" bytes=", Registros.Linea(n, "video.mp4"));
-        var correo = Registros.Linea(n, "enviar_correo");
+        Assert.Contains("tipo=3 consecutivo=0 rubro_audio_hechos=\"3\"", Servicios.Esperar("_3.mp4\"", desde: n));
+        Assert.Contains($"url=\"{folio}-0.jpg\" tipo=1", Servicios.Esperar($"{folio}-0.jpg", desde: n));
+        Assert.Contains("tipo=2 consecutivo=1 rubro_audio_hechos=\"\" formato_video=\"mp4\" bytes=", Servicios.Esperar("video.mp4", desde: n));
+        var correo = Servicios.Esperar("enviar_correo", desde: n);
         Assert.Contains($"destinatario=\"ana@correo.com\" folio_denuncia=\"{folio}\" anonima=0", correo);
         var buzon = File.ReadAllText(Path.Combine(Registros.Datos(), correo.Split("-> ")[1]));
         Assert.Contains("Para: ana@correo.com", buzon);
@@ -99,8 +99,8 @@ public class RegistroTests
         p.Ejecutar("tap b_siguiente_de");
         int n = Servicios.Lineas.Length;
         s = p.Ejecutar("tap b_enviar_denuncia");
-        Assert.Contains("sexo=\"M\" municipio=\"5\" colonia=\"Centro\" calle=\"Benito Juarez\" inter=\"Primera\" dom_particular=null", Registros.Linea(n, "registrar_denuncia"));
-        Assert.Contains("latitud=\"0\" longitud=\"0\" tipo_denuncia=1 tipo_denunciante=0 telefono=\"\"", Registros.Linea(n, "registrar_denuncia"));
+        Assert.Contains("sexo=\"M\" municipio=\"5\" colonia=\"Centro\" calle=\"Benito Juarez\" inter=\"Primera\" dom_particular=null", Servicios.Esperar("registrar_denuncia", desde: n));
+        Assert.Contains("latitud=\"0\" longitud=\"0\" tipo_denuncia=1 tipo_denunciante=0 telefono=\"\"", Servicios.Esperar("registrar_denuncia", desde: n));
         Assert.Contains("-- alerta «Mensaje»: Se ha registrado su denuncia con folio: 005-ROS-", s);
         Assert.StartsWith("== registro_denuncia_confirmacion", p.Ejecutar("answer Aceptar"));
         Assert.DoesNotContain(Servicios.Lineas.Skip(n), l => l.StartsWith("enviar_correo"));
@@ -204,7 +204,7 @@ public class RegistroTests
         var u = new ExternalRes().GetUbicacion(32.3614, -117.0553);
         Assert.Equal(new[] { "MÉXICO", "BAJA CALIFORNIA", "ROSARITO", "PLAYAS DE ROSARITO", "", "5", "ZONA CENTRO", "" },
             new[] { u.Pais, u.Estado, u.Municipio, u.Localidad, u.LocalidadRural, u.IdColonia, u.Colonia, u.Vialidad });
-        Assert.Contains("Ubicacion Latitud=32.3614 Longitud=-117.0553 -> Zona Centro, Playas de Rosarito", Registros.Linea(n, "Ubicacion"));
+        Assert.Contains("Ubicacion Latitud=32.3614 Longitud=-117.0553 -> Zona Centro, Playas de Rosarito", Servicios.Esperar("Ubicacion", desde: n));
         Assert.Equal("TIJUANA", new ExternalRes().GetUbicacion(32.5149, -117.0382).Municipio);
         Servicios.Apagar();
         try
@@ -255,21 +255,8 @@ static class Registros
     {
         var ruta = Path.Combine(carpeta, nombre);
         if (fuente == null) { File.WriteAllBytes(ruta, new byte[] { 1, 2, 3 }); return ruta; }
-        var ffmpeg = Process.Start("ffmpeg", $"-nostdin -v error -y -f lavfi -i {fuente} {(fuente.Contains("d=") ? "-pix_fmt yuv420p" : "-frames:v 1")} {ruta}");
-        ffmpeg.WaitForExit();
-        Assert.Equal(0, ffmpeg.ExitCode);
+        Telefonos.Ffmpeg("-f", "lavfi", "-i", fuente, fuente.Contains("d=") ? "-pix_fmt" : "-frames:v", fuente.Contains("d=") ? "yuv420p" : "1", ruta);
         return ruta;
-    }
-
-    // The first line that the services stand-in printed after its first `desde` lines and that contains texto.
-    public static string Linea(int desde, string texto, int segundos = 10)
-    {
-        for (var limite = DateTime.Now.AddSeconds(segundos); ; Thread.Sleep(100))
-        {
-            var l = Servicios.Lineas.Skip(desde).FirstOrDefault(x => x.Contains(texto));
-            if (l != null) return l;
-            if (DateTime.Now > limite) throw new TimeoutException("the services stand-in never printed " + texto);
-        }
     }
 
     // The services stand-in's data folder, as its first line names it.

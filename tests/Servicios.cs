@@ -38,15 +38,15 @@ static class Servicios
         lock (lineas) lineas.Clear();
     }
 
-    // The first line printed since the start that contains texto; fails after the given seconds.
-    public static string Esperar(string texto, int segundos = 10)
+    // The first line printed after the first `desde` lines since the start that contains texto; fails after the given seconds.
+    public static string Esperar(string texto, int segundos = 10, int desde = 0)
     {
         var limite = DateTime.Now.AddSeconds(segundos);
         while (true)
         {
             lock (lineas)
             {
-                var linea = lineas.FirstOrDefault(l => l.Contains(texto));
+                var linea = lineas.Skip(desde).FirstOrDefault(l => l.Contains(texto));
                 if (linea != null) return linea;
             }
             if (DateTime.Now > limite) throw new TimeoutException("the services stand-in never printed " + texto);
