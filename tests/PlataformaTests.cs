@@ -44,15 +44,17 @@ public class PlataformaTests : IDisposable
         Assert.Contains("Process.KillProcess", p.Ejecutar("show"));
     }
 
-    // The command names the input as its output: FFmpeg refuses to edit a file in place, so the video stays as it was.
+    // The compressed video is a new file beside the input, which stays as it was.
     [Fact]
-    public void ComprimirVideo_ffmpeg_rechaza_salida_igual_a_la_entrada()
+    public void ComprimirVideo_escribe_un_archivo_nuevo()
     {
         var p = Encender();
         string video = Path.Combine(Carpeta, "video_h10.mp4");
-        Telefonos.Ffmpeg("-f", "lavfi", "-i", "testsrc=duration=1:size=160x120:rate=10", "-f", "lavfi", "-i", "sine=duration=1", "-shortest", video);
+        Telefonos.Ffmpeg("-f", "lavfi", "-i", "testsrc=duration=1:size=160x120:rate=30", "-f", "lavfi", "-i", "sine=duration=1", "-shortest", video);
         byte[] antes = File.ReadAllBytes(video);
-        Assert.Equal(video, p.Invocar(() => DependencyService.Get<IComprimirVideo>().comprimirVideo(video)));
+        string salida = p.Invocar(() => DependencyService.Get<IComprimirVideo>().comprimirVideo(video));
+        Assert.Equal(Path.Combine(Carpeta, "video_h10_comprimido.mpg"), salida);
+        Assert.True(new FileInfo(salida).Length > 0);
         Assert.Equal(antes, File.ReadAllBytes(video));
         Assert.False(p.Terminada);
         p.Apagar();
@@ -93,18 +95,21 @@ public class PlataformaTests : IDisposable
         p.Apagar();
     }
 
-    // No line number: the subscriber id; a line number: the fixed placeholder.
+    // The line number; without it the subscriber id; without either the fixed placeholder.
     [Fact]
     public void GetPhone_segun_la_sim()
     {
         var p = Encender();
         try
         {
-            Telefono.Estado.NumeroLinea = null;
-            Telefono.Estado.IdSuscriptor = "334020123456789";
-            Assert.Equal("334020123456789", p.Invocar(() => DependencyService.Get<IGetPhone>().getPhoneNum()));
+            string Numero() => p.Invocar(() => DependencyService.Get<IGetPhone>().getPhoneNum());
             Telefono.Estado.NumeroLinea = "6861234567";
-            Assert.Equal("0000000", p.Invocar(() => DependencyService.Get<IGetPhone>().getPhoneNum()));
+            Telefono.Estado.IdSuscriptor = "334020123456789";
+            Assert.Equal("6861234567", Numero());
+            Telefono.Estado.NumeroLinea = null;
+            Assert.Equal("334020123456789", Numero());
+            Telefono.Estado.IdSuscriptor = null;
+            Assert.Equal("0000000", Numero());
         }
         finally { Telefono.Estado.NumeroLinea = Telefono.Estado.IdSuscriptor = null; }
         p.Apagar();

@@ -23,7 +23,8 @@ namespace den_mujer.Android
         {
             Action<string> logger = null;
             Action<int, int> onProgress = null;
-            var file = new File(pathFile);
+            // FFmpeg cannot read and write one file, so the output is a new one beside the input.
+            var file = new File(System.IO.Path.ChangeExtension(pathFile, null) + "_comprimido.mpg");
             List<string> list = new List<string>();
             list.Add("-y");
             list.Add("-i");
@@ -34,8 +35,8 @@ namespace den_mujer.Android
             list.Add("128k");
             list.Add("-f");
             list.Add("mpeg");
-            // The output path is the canonical form of the input path, and "-y" lets FFmpeg
-            // overwrite without asking.
+            // The output path is the canonical form of that new file's path, and "-y" lets FFmpeg
+            // overwrite an earlier one without asking.
             list.Add(file.CanonicalPath);
             int total = 0;
             int current = 0;
@@ -62,7 +63,7 @@ namespace den_mujer.Android
                     }
                 }
             });
-            // Returns the path of the file, which is the same path that was passed in.
+            // Returns the path of the compressed file.
             return file.ToString();
         }
 

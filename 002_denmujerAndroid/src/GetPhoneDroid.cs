@@ -23,13 +23,13 @@ namespace den_mujer.Android
    
 			 var mPhoneNumber = "00000000";
             mPhoneNumber = tMgr.Line1Number;
-            // When a line number exists it is replaced with a fixed placeholder, and when it is
-            // null the subscriber id is used.
+            // When no line number exists the subscriber id is used, and when neither exists a fixed
+            // placeholder.
             if(mPhoneNumber == null )
             {
                 mPhoneNumber = tMgr.SubscriberId;
             }
-            else
+            if(mPhoneNumber == null )
             {
                 mPhoneNumber = "0000000";
             }
