@@ -2,7 +2,12 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using SkiaSharp;
 using Telefono;
 using Xamarin.Forms;
@@ -37,6 +42,77 @@ public class DenunciaTests
         Assert.StartsWith("== Ubicacion", u);
         Assert.Contains("Button b_si: SÍ", u);
         Servicios.Esperar("GET /WCF_TRANS_DENUNCIA_MOVIL/w_consultar.svc -> 200");
+        p.Apagar();
+    }
+
+    // The service check does not hold the main thread: while its request waits on a server that never answers,
+    // the app still answers; when that server goes, the check says the service is not available.
+    [Fact]
+    public void Revision_del_servicio_no_detiene_la_app()
+    {
+        var p = Panico.Inicio();
+        var mudo = Denuncias.Verificacion(null);
+        try
+        {
+            p.Ejecutar("tap b_denuncia");
+            var respuesta = Task.Run(() => p.Ejecutar("answer Permitir"));
+            Thread.Sleep(2000);
+            var reloj = Stopwatch.StartNew();
+            p.Invocar(() => 0);
+            Assert.True(reloj.ElapsedMilliseconds < 1000, $"the main thread answered after {reloj.ElapsedMilliseconds} ms");
+            mudo.Stop();
+            Assert.Contains("-- alerta «Error»: Servicio no disponible, intente más tarde. [Aceptar]", respuesta.Result + p.Ejecutar("wait alerta"));
+        }
+        finally { mudo.Stop(); Servicios.Encender(); }
+        p.Apagar();
+    }
+
+    // The catalogues' calls fail: Hechos (services down after locating) and Ubicacion (the check answers, the
+    // SOAP service does not) say the service is not available and leave their pickers empty.
+    [Fact]
+    public void Sin_catalogos_del_servicio_avisa()
+    {
+        var p = Denuncias.Ubicacion();
+        p.Ejecutar("tap b_si");
+        p.Ejecutar("geo 32.5149 -117.0382");
+        Servicios.Apagar();
+        try
+        {
+            var s = p.Ejecutar("tap img_avanzar");
+            Assert.StartsWith("== Hechos", s);
+            Assert.Contains("-- alerta «Error»: Servicio no disponible, intente más tarde. [Aceptar]", s);
+            Assert.Contains("pkr_tpviolencia: «Seleccionar tipo de violencia» []", p.Ejecutar("answer Aceptar"));
+            p.Ejecutar("tap img_retro");
+            p.Ejecutar("tap img_retro");
+            p.Ejecutar("answer Inicio");
+            var verificacion = Denuncias.Verificacion("200 OK");
+            try
+            {
+                s = p.Ejecutar("tap b_denuncia");
+                Assert.StartsWith("== Ubicacion", s);
+                Assert.Contains("-- alerta «Error»: Servicio no disponible, intente más tarde. [Aceptar]", s);
+                p.Ejecutar("answer Aceptar");
+                Assert.Contains("pkr_municipio: «Seleccionar municipio» []", p.Ejecutar("tap b_no"));
+            }
+            finally { verificacion.Stop(); }
+        }
+        finally { Servicios.Encender(); }
+        p.Apagar();
+    }
+
+    // Location refused at the start: SÍ asks for it again, and only then looks for the position, which is found.
+    [Fact]
+    public void Ubicacion_pide_el_permiso_antes_de_ubicar()
+    {
+        var p = Panico.Inicio(ubicacion: "Denegar");
+        p.Ejecutar("tap b_denuncia");
+        Assert.StartsWith("== Ubicacion", p.Ejecutar("answer Permitir"));
+        Assert.Contains("-- alerta «Aviso»: Es necesario habilitar la geolocalización", p.Ejecutar("tap b_si"));
+        Assert.Contains("-- permiso: ¿Permitir a Por Ellas acceder a la ubicación?", p.Ejecutar("answer Aceptar"));
+        p.Ejecutar("answer Permitir");
+        var s = p.Ejecutar("geo 32.5149 -117.0382");
+        Assert.DoesNotContain("alerta", s);
+        Assert.Contains("Label l_msg: ZONA CENTRO, TIJUANA, BAJA CALIFORNIA, MÉXICO", s);
         p.Apagar();
     }
 
@@ -292,14 +368,34 @@ static class Denuncias
     // A fresh phone, the services stand-in running, the app at the location page (permissions granted).
     public static Pantalla Ubicacion()
     {
-        Telefonos.Nuevo();
-        Servicios.Encender();
-        var p = Telefonos.Encender();
-        p.Ejecutar("answer Aceptar");
-        p.Ejecutar("answer Permitir");
+        var p = Panico.Inicio();
         p.Ejecutar("tap b_denuncia");
         Assert.StartsWith("== Ubicacion", p.Ejecutar("answer Permitir"));
         return p;
+    }
+
+    // With the services stand-in down, a server of the test's own at the service check's address (port 80): it
+    // answers each request with the status given, or, given null, takes each request and never answers.
+    public static TcpListener Verificacion(string estado)
+    {
+        Servicios.Apagar();
+        var servidor = new TcpListener(IPAddress.Loopback, 80);
+        servidor.Start();
+        if (estado != null)
+            Task.Run(async () =>
+            {
+                try
+                {
+                    while (true)
+                        using (var c = await servidor.AcceptTcpClientAsync())
+                        {
+                            await c.GetStream().ReadAsync(new byte[8192]);
+                            await c.GetStream().WriteAsync(Encoding.ASCII.GetBytes($"HTTP/1.1 {estado}\r\nContent-Length: 0\r\nConnection: close\r\n\r\n"));
+                        }
+                }
+                catch (Exception) { }   // stopped
+            });
+        return servidor;
     }
 
     // Located by GPS in Tijuana, at the facts page.

@@ -4,19 +4,20 @@ using System.Threading;
 using Xamarin.Forms;
 using Xunit;
 
-// Helpers of PanicoTests and MenuTests: the app started on a fresh phone with the services stand-in running, its
-// start-up notice and location permission answered, a SOS number saved or not; the stand-in's lines since a mark.
+// Helpers of the tests: the app started on a fresh phone with the services stand-in running, its start-up notice
+// and location permission answered (a refusal's notice too), a SOS number saved or not; the stand-in's lines since a mark.
 static class Panico
 {
     public const string Tel = "6861234567";
 
-    public static Telefono.Pantalla Inicio(string telefono = null)
+    public static Telefono.Pantalla Inicio(string telefono = null, string ubicacion = "Permitir")
     {
         Servicios.Encender();
         Telefonos.Nuevo();
         var p = Telefonos.Encender();
         p.Ejecutar("answer Aceptar");
-        p.Ejecutar("answer Permitir");
+        p.Ejecutar("answer " + ubicacion);
+        if (ubicacion == "Denegar") p.Ejecutar("answer Aceptar");
         if (telefono != null) p.Invocar(() => Application.Current.Properties["MyPhoneSOS"] = telefono);
         return p;
     }
@@ -64,13 +65,47 @@ public class PanicoTests
         Assert.Contains("telefono=\"6861234567\" latitud=32.52 longitud=-117.03 ciudad=2", Panico.Esperar(m, "alertaPanicoUbicacionPorEllas"));
         p.Ejecutar("geo 31.86 -116.6");
         Assert.Contains("latitud=31.86 longitud=-116.6 ciudad=3", Panico.Esperar(m, "alertaPanicoUbicacionPorEllas", 2));
+        p.Ejecutar("geo 31.0275 -114.8353");   // San Felipe, of Mexicali's number
+        Assert.Contains("latitud=31.0275 longitud=-114.8353 ciudad=1", Panico.Esperar(m, "alertaPanicoUbicacionPorEllas", 3));
         var s2 = p.Ejecutar("tap btnPanico");
         Assert.Contains("btn_panico1.png", s2);
         Assert.DoesNotContain("l_grabando", s2);
         p.Ejecutar("geo 32.53 -117.02");
         Thread.Sleep(500);
         Assert.Single(Panico.Desde(m, "alertaPanicoPorEllas"));
-        Assert.Equal(2, Panico.Desde(m, "alertaPanicoUbicacionPorEllas").Length);
+        Assert.Equal(3, Panico.Desde(m, "alertaPanicoUbicacionPorEllas").Length);
+        p.Apagar();
+    }
+
+    // The services down: a position update that fails and an alert that fails leave the app running; after the
+    // failed alert a short hold ends on its release and sends nothing.
+    [Fact]
+    public void Panico_sin_servicio_sigue_y_no_alerta_solo()
+    {
+        var p = Panico.Inicio(Panico.Tel);
+        p.Ejecutar("tap b_sos");
+        p.Ejecutar("geo 32.5149 -117.0382");
+        int m = Panico.Marca;
+        Panico.Alertar(p);
+        Panico.Esperar(m, "alertaPanicoPorEllas");
+        Servicios.Apagar();
+        try
+        {
+            p.Ejecutar("geo 32.52 -117.03");
+            Assert.Contains("btn_panico1.png", p.Ejecutar("tap btnPanico"));
+            p.Ejecutar("press btnPanico");
+            p.Ejecutar("wait btn_panico3.png 8");
+            p.Ejecutar("sleep 1");
+            Assert.False(p.Terminada);
+        }
+        finally { Servicios.Encender(); }
+        m = Panico.Marca;
+        p.Ejecutar("release btnPanico");
+        p.Ejecutar("press btnPanico");
+        p.Ejecutar("sleep 0.5");
+        Assert.DoesNotContain("l_grabando", p.Ejecutar("release btnPanico"));
+        Thread.Sleep(6500);
+        Assert.Empty(Panico.Desde(m, "alertaPanico"));
         p.Apagar();
     }
 

@@ -44,6 +44,8 @@ public class RegistroTests
         Assert.Contains("Image img_play_hechos: btn_playing.png", p.Ejecutar("tap img_play_hechos"));
         p.Ejecutar("wait img_play_hechos: btn_replay.png 10");
         p.Ejecutar("type ed_sucedo Me golpeó en la calle");
+        p.Ejecutar("type txt_descripcion_agredidos Yo");
+        p.Ejecutar("type txt_descripcion_agresor Un desconocido");
         p.Ejecutar("tap b_siguiente_de");
         Registros.Adjuntar(p, "img_add_imagen", "Adjuntar imagen", Registros.Archivo("foto.jpg", "color=red:s=64x48"));
         s = Registros.Adjuntar(p, "img_add_video", "Tomar vídeo", Registros.Archivo("video.mp4", "testsrc=s=64x48:d=1"));
@@ -96,6 +98,7 @@ public class RegistroTests
         p.Ejecutar("type txt_calle_aux Benito Juarez");
         p.Ejecutar("type txt_inter_aux Primera");
         p.Ejecutar("tap b_siguiente_uh");
+        Registros.Describir(p);
         p.Ejecutar("tap b_siguiente_de");
         int n = Servicios.Lineas.Length;
         s = p.Ejecutar("tap b_enviar_denuncia");
@@ -107,8 +110,8 @@ public class RegistroTests
         p.Apagar();
     }
 
-    // Empty required fields: the alert and the marks (a voice note or a GPS fix stands for its fields);
-    // a malformed email stops a named report before it is sent.
+    // Empty required fields: the alert and the marks (a voice note or a GPS fix stands for its fields); a
+    // description left at its placeholder is missing; a malformed email stops a named report before it is sent.
     [Fact]
     public void Campos_obligatorios_se_marcan_y_correo_mal_escrito()
     {
@@ -136,8 +139,47 @@ public class RegistroTests
         p.Ejecutar("tap b_siguiente_rd");
         p.Ejecutar("tap b_siguiente_uh");
         p.Ejecutar("tap b_siguiente_de");
+        Assert.Contains("-- alerta «Error»: Es necesario completar los campos marcados como obligatorios (*) [Aceptar]", p.Ejecutar("tap b_enviar_denuncia"));
+        p.Ejecutar("answer Aceptar");
+        p.Ejecutar("tap b_regresar_aa");
+        Registros.Describir(p);
+        p.Ejecutar("tap b_siguiente_de");
         Assert.Contains("-- alerta «Error»: Verificar correo electrónico [Aceptar]", p.Ejecutar("tap b_enviar_denuncia"));
         Assert.DoesNotContain(Servicios.Lineas.Skip(n), l => l.StartsWith("registrar_denuncia"));
+        p.Apagar();
+    }
+
+    // Location refused: the position is not found, and the form says so; the services down: the municipalities
+    // and the sending say the service failed, and the app runs on.
+    [Fact]
+    public void Registro_sin_ubicacion_ni_servicio_avisa()
+    {
+        var p = Registros.Abrir("registro_denuncia", "Denegar");
+        p.Ejecutar("tap img_anonimo");
+        p.Ejecutar("pick pkr_sexo MASCULINO");
+        p.Ejecutar("tap b_siguiente_rd");
+        Assert.Contains("-- alerta «Error»: No se pudo obtener la ubicación [OK]", p.Ejecutar("tap b_geo"));
+        p.Ejecutar("answer OK");
+        p.Ejecutar("pick pkr_municipio TECATE");
+        p.Ejecutar("type txt_colonia_aux Centro");
+        p.Ejecutar("type txt_calle_aux Juarez");
+        p.Ejecutar("type txt_inter_aux Hidalgo");
+        p.Ejecutar("tap b_siguiente_uh");
+        Registros.Describir(p);
+        p.Ejecutar("tap b_siguiente_de");
+        Servicios.Apagar();
+        try
+        {
+            var s = p.Ejecutar("tap b_enviar_denuncia");
+            s = s.Contains("alerta") ? s : p.Ejecutar("wait alerta 60");
+            Assert.Contains("-- alerta «Mensaje»: Ocurrio un error [Aceptar]", s);
+            p.Ejecutar("answer Aceptar");
+            s = p.Ejecutar("open registro_denuncia");
+            s = s.Contains("alerta") ? s : p.Ejecutar("wait alerta 60");
+            Assert.Contains("-- alerta «Error»: Servicio no disponible, intente más tarde. [Aceptar]", s);
+            Assert.False(p.Terminada);
+        }
+        finally { Servicios.Encender(); }
         p.Apagar();
     }
 
@@ -180,16 +222,21 @@ public class RegistroTests
         Assert.True(p.Terminada);
     }
 
-    // J15: the map at its default centre, then, once the position is read, the incident pin and the venues.
+    // J15: the map at its default centre; location refused at the start is asked for again, and once the
+    // position is read, the incident pin at it and the venues.
     [Fact]
     public void PuntosNaranja_mapa_y_puntos_al_ubicar()
     {
-        var p = Registros.Abrir("PuntosNaranja");
+        var p = Registros.Abrir("PuntosNaranja", "Denegar");
         var s = p.Ejecutar("show");
         Assert.Contains("== PuntosNaranja", s);
         Assert.Contains("Map: Mapa Street centro 32.66348,-115.409549 radio 1609 m\n", s);
+        Assert.Contains("-- alerta «Aviso»: Es necesario habilitar la geolocalización", s);
+        p.Ejecutar("answer Aceptar");
+        p.Ejecutar("answer Permitir");
         s = p.Ejecutar("geo 32.6245 -115.4523");
-        Assert.Contains("; pin Lugar de hecho (Place) 32.66348,-115.409549; pin REPLAY PUB (SearchResult) 32.6401942,", s);
+        Assert.DoesNotContain("alerta", s);
+        Assert.Contains("Map: Mapa Street centro 32.6245,-115.4523 radio 1609 m; pin Lugar de hecho (Place) 32.6245,-115.4523; pin REPLAY PUB (SearchResult) 32.6401942,", s);
         foreach (var v in new[] { "TARROS DEL NORTE", "SPORT BAR", "MOCHOMOS", "CABANNA RESTAURANT", "MARISCOS LAS OLAS" })
             Assert.Contains($"; pin {v} (SearchResult) ", s);
         p.Apagar();
@@ -221,15 +268,10 @@ static class Registros
 {
     static readonly string carpeta = Directory.CreateTempSubdirectory("registro").FullName;
 
-    // A fresh phone and the services stand-in; the home page's first notice and permission answered; then
-    // the page pushed as a caller would.
-    public static Pantalla Abrir(string pagina)
+    // The app started (Panico.Inicio); then the page pushed as a caller would.
+    public static Pantalla Abrir(string pagina, string ubicacion = "Permitir")
     {
-        Telefonos.Nuevo();
-        Servicios.Encender();
-        var p = Telefonos.Encender();
-        p.Ejecutar("answer Aceptar");
-        p.Ejecutar("answer Permitir");
+        var p = Panico.Inicio(ubicacion: ubicacion);
         Assert.StartsWith("== ", p.Ejecutar("open " + pagina));
         return p;
     }
@@ -240,6 +282,14 @@ static class Registros
         Assert.Contains($"Image img_grabar_{seccion}: grabando_audio.png", p.Ejecutar($"tap img_grabar_{seccion}"));
         Thread.Sleep(1000);
         Assert.Contains($"Image img_play_{seccion}: play_grabacion.png", p.Ejecutar($"tap img_grabar_{seccion}"));
+    }
+
+    // The three descriptions of the facts tab written.
+    public static void Describir(Pantalla p)
+    {
+        p.Ejecutar("type txt_descripcion_agredidos Una vecina");
+        p.Ejecutar("type txt_descripcion_agresor Su pareja");
+        p.Ejecutar("type ed_sucedo Gritos cada noche");
     }
 
     public static string Adjuntar(Pantalla p, string boton, string opcion, string archivo)

@@ -65,6 +65,11 @@ namespace DENUNCIAS_CIUD
                     // lista holds the list-view rows: the file name plus an icon. The real paths
                     // and bytes stay in url_fisicas.
                     ls_urls_lv = JsonConvert.DeserializeObject<List<urls>>(denunciar.lista);
+                    // The iOS video names (Video0, Video1... in lista_urls) go on after the restored
+                    // ones, so a new video never takes a name already listed.
+                    foreach (var fila in ls_urls_lv)
+                        if (fila.DESCR.StartsWith("Video") && int.TryParse(fila.DESCR.Substring(5).Split('.')[0], out int n) && n >= video)
+                            video = n + 1;
                     var dataTemplate = new DataTemplate(typeof(estilo_list_view_images));
                     lv_url_img.ItemsSource = null;
                     lv_url_img.ItemsSource = ls_urls_lv;
@@ -902,7 +907,7 @@ namespace DENUNCIAS_CIUD
                     // The name always ends in "_" + rubro_nota + ".mp4", which is "_1.mp4" here.
                     // validar_h detects a voice note by checking for a DESCR ending in "1.mp4".
                     // num.Next(time, time + 1) always returns time.
-                    string filename = DateTime.Now.ToString("ddMMYYYY") + DateTime.Now.Second + "_" + num.Next(time, time + 1) + "_" + rubro_nota + ".mp4";
+                    string filename = DateTime.Now.ToString("ddMMyyyy") + DateTime.Now.Second + "_" + num.Next(time, time + 1) + "_" + rubro_nota + ".mp4";
                     url_audio = grabarAudio.grabar_audio(1, filename, url_audios, rubro_nota);
                     // The smaller font is used on every Android device, and also on iOS screens
                     // 480 wide or narrower.

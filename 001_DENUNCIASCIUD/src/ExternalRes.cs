@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net.Http;
 using System.Net.Http.Headers;
 
@@ -20,14 +21,14 @@ namespace DENUNCIAS_CIUD
 
             Ubicacion ubi = new Ubicacion();
 
-            HttpClient hcli = new HttpClient();
+            using HttpClient hcli = new HttpClient();
             List<KeyValuePair<string, string>> _params = new List<KeyValuePair<string, string>>()
                {
-                   new KeyValuePair<string, string>("Latitud", lat.ToString()),
-                   new KeyValuePair<string, string>("Longitud", lon.ToString())
+                   new KeyValuePair<string, string>("Latitud", lat.ToString(CultureInfo.InvariantCulture)),
+                   new KeyValuePair<string, string>("Longitud", lon.ToString(CultureInfo.InvariantCulture))
                };
 
-            FormUrlEncodedContent param = new FormUrlEncodedContent(_params);
+            using FormUrlEncodedContent param = new FormUrlEncodedContent(_params);
 
             try
             {
@@ -35,7 +36,7 @@ namespace DENUNCIAS_CIUD
 
                 // Blocks on the async call with .Result, so calling this from the UI thread stalls
                 // it until the service answers.
-                var response = hcli.PostAsync(url, param).Result;
+                using var response = hcli.PostAsync(url, param).Result;
 
                 if (response.IsSuccessStatusCode)
                 {

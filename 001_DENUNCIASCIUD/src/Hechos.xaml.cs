@@ -113,6 +113,12 @@ namespace DENUNCIAS_CIUD
 
         private void Cr_Consultar_TpviolenciaCompleted(object sender, TRANS_CONSULTAR.consultar_tpviolenciaCompletedEventArgs e)
         {
+            // A failed call has no result to read: the user is told and the picker stays empty.
+            if (e.Error != null)
+            {
+                Xamarin.Forms.Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", "Servicio no disponible, intente más tarde.", "Aceptar"));
+                return;
+            }
             ObservableCollection<TRANS_CONSULTAR.clases_consultascatalogos_duales> resultado = e.Result;
             ls = new List<catalogos_violencia>();
             for (int i = 0; i < resultado.Count; i++)

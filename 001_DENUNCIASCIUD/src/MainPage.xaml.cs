@@ -236,7 +236,7 @@ namespace DENUNCIAS_CIUD
                 return;
             }
             // inicio returns true when the service could not be reached.
-            if (inicio())
+            if (await inicio())
             {
                 await DisplayAlert("Error", "Servicio no disponible, intente más tarde.", "Aceptar");
                 return;
@@ -247,31 +247,34 @@ namespace DENUNCIAS_CIUD
         }
 
         /// <summary>
-        /// Blocks on the request. It returns true when the request throws, calls itself again on a
-        /// name resolution failure, and returns false when no exception is thrown, whatever the
-        /// status code.
+        /// Awaits the request, so the main thread goes on meanwhile. It returns true when the
+        /// request throws or the service answers an error status, tries again (up to intentos more
+        /// times) on a name resolution failure, and returns false on a success status.
         /// </summary>
-        bool inicio()
+        async Task<bool> inicio(int intentos = 3)
         {
             string url = "http://denuncias.example/WCF_TRANS_DENUNCIA_MOVIL/w_consultar.svc";
-            HttpClient client = new HttpClient();
+            using HttpClient client = new HttpClient();
             bool error = false;
             try
             {
-                var response = client.GetAsync(url).Result;
+                using var response = await client.GetAsync(url);
                 if (response.IsSuccessStatusCode)
                 {
-                    response.Dispose();
                     error = false;
+                }
+                else
+                {
+                    error = true;
                 }
             }
             catch (Exception ex)
             {
                 if (ex.InnerException != null)
                 {
-                    if (ex.InnerException.Message == "Error: NameResolutionFailure")
+                    if (ex.InnerException.Message == "Error: NameResolutionFailure" && intentos > 0)
                     {
-                        error = inicio();
+                        error = await inicio(intentos - 1);
                     }
                     else
                     {

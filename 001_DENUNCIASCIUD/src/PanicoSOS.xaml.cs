@@ -128,6 +128,10 @@ namespace DENUNCIAS_CIUD
         {
             if (timer == null)
             {
+                // The fifth tick unhooks Released; when that alert was not accepted it is still
+                // off, so it is hooked again (once) and this hold ends on its release.
+                btnPanico.Released -= BtnPanico_Released;
+                btnPanico.Released += BtnPanico_Released;
                 timer = new MyTimer(TimeSpan.FromSeconds(1), this.OnTimerTick);
                 timer.Start();
                 btnPanico.Image = "btn_panico2.png";
@@ -235,9 +239,8 @@ namespace DENUNCIAS_CIUD
                         var position = await locator.GetPositionAsync(TimeSpan.FromMilliseconds(100000));
                         latitud = position.Latitude;
                         longitud = position.Longitude;
-                        // municipio is async void and is not awaited, so dom and mun may still
-                        // hold old or empty values when the alert is sent.
-                        municipio(latitud, longitud);
+                        // dom and mun are those of this position when the alert is sent.
+                        await municipio(latitud, longitud);
                         wsC4.alertaPanicoPorEllasAsync(telSOS, latitud, longitud, dom, mun);
                     }
                     catch (Exception ex)
@@ -255,13 +258,19 @@ namespace DENUNCIAS_CIUD
 
         /// <summary>
         /// Reverse-geocodes the point. dom ends as the first address that matches a municipality,
-        /// or as the last address if none matches; mun is 0 when nothing matches.
+        /// or as the last address if none matches; mun is 0 when nothing matches or the geocoder
+        /// fails (offline, for example), and the alert still goes with the position.
         /// </summary>
-        async void municipio(double latmp,double longmp)
+        async System.Threading.Tasks.Task municipio(double latmp,double longmp)
         {
             Geocoder geoCoder = new Geocoder();
             Position position2 = new Position(latmp, longmp);
-            var possibleAddresses = await geoCoder.GetAddressesForPositionAsync(position2);
+            System.Collections.Generic.IEnumerable<string> possibleAddresses = new string[0];
+            try
+            {
+                possibleAddresses = await geoCoder.GetAddressesForPositionAsync(position2);
+            }
+            catch (Exception) { }
             mun = 0;
             dom = "";
             foreach (var a in possibleAddresses)
@@ -269,7 +278,7 @@ namespace DENUNCIAS_CIUD
                 dom = a;
                 // The match runs on upper-cased text, so the literals must stay upper case,
                 // accents included.
-                if (a.ToUpper().Contains("MEXICALI") || a.ToUpper().Contains("SAN FELÍPE"))
+                if (a.ToUpper().Contains("MEXICALI") || a.ToUpper().Contains("SAN FELIPE"))
                 {
                     mun = 1;
                     return;
@@ -304,7 +313,8 @@ namespace DENUNCIAS_CIUD
         {
             Device.BeginInvokeOnMainThread(async () =>
             { 
-                if (e.Result == 0)
+                // A failed call (no service) has no result to read: the alert was not accepted.
+                if (e.Error == null && e.Result == 0)
                 {
                     btnPanico.Pressed -= BtnPanico_Pressed;
                     btnPanico.Released -= BtnPanico_Released;
@@ -358,18 +368,20 @@ namespace DENUNCIAS_CIUD
         }
 
         /// <summary>
-        /// Each position change sends a location update with the municipality found so far, which
-        /// may be stale because municipio is not awaited.
+        /// Each position change sends a location update with the municipality of that position.
         /// </summary>
-        void Current_PositionChanged(object sender, Plugin.Geolocator.Abstractions.PositionEventArgs e)
+        async void Current_PositionChanged(object sender, Plugin.Geolocator.Abstractions.PositionEventArgs e)
         {
             Plugin.Geolocator.Abstractions.Position position = e.Position;
-            municipio(position.Latitude, position.Longitude);
+            await municipio(position.Latitude, position.Longitude);
             wsC4.alertaPanicoUbicacionPorEllasAsync(telSOS, position.Latitude, position.Longitude, mun);
         }
 
         void WsC4_AlertaPanicoUbicacionPorEllasCompleted(object sender, alertaPanicoUbicacionPorEllasCompletedEventArgs e)
         {
+            // A failed call (no service) has no result to read; tracking goes on with the next position.
+            if (e.Error != null)
+                return;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 switch (e.Result)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -20,12 +21,13 @@ namespace DENUNCIAS_CIUD
         /// </summary>
         double latitud, longitud;
         bool permGrant;
+        Task permiso;
         public PuntosNaranja()
         {
             InitializeComponent();
-            // Not awaited, so the permission prompt can still be open when ubicar runs; permGrant
-            // is not consulted before locating.
-            checkPerm();
+            // Not awaited here; ubicar awaits it, so the position is asked for once the permission
+            // is answered. permGrant is not consulted before locating.
+            permiso = checkPerm();
             // Puts a map on screen at once, before any position is known; with the fields still
             // 0,0 this draws the default view.
             mostrar_mapa(0.0, 0.0);
@@ -86,7 +88,7 @@ namespace DENUNCIAS_CIUD
         //Obtener ubicación actual.
         private async void ubicar()
         {
-
+            await permiso;
             // GetPositionAsync, the geocoder and DisplayAlert all run inside this main-thread
             // block, so map updates happen on the UI thread.
             Device.BeginInvokeOnMainThread(async () =>
@@ -106,15 +108,6 @@ namespace DENUNCIAS_CIUD
                         latitud = position.Latitude;
                         longitud = position.Longitude;
 
-                        // datos Fijos
-                        // DESARROLLO
-                        latitud = 32.663480;
-                        // These overwrite the reading taken just above, so the map always centres
-                        // on this fixed point.
-                        longitud = -115.409549;
-
-
-
                         Position posi = new Position(latitud, longitud);
                         IEnumerable<string> possibleAddresses = await geoCoder.GetAddressesForPositionAsync(posi);
                         // Stops at the first address containing a listed name; the municipio
@@ -130,12 +123,11 @@ namespace DENUNCIAS_CIUD
                             if (dir.ToUpper().Contains("ENSENADA")) { String municipio = dir.ToUpper(); break; }
                             if (dir.ToUpper().Contains("TECATE")) { String municipio = dir.ToUpper(); break; }
                             if (dir.ToUpper().Contains("ROSARITO")) { String municipio = dir.ToUpper(); break; }
-                            if (dir.ToUpper().Contains("SAN FELÍPE")) { String municipio = dir.ToUpper(); break; }
+                            if (dir.ToUpper().Contains("SAN FELIPE")) { String municipio = dir.ToUpper(); break; }
                             if (dir.ToUpper().Contains("SAN QUINTÍN")) { String municipio = dir.ToUpper(); break; }
 
                         }
-                        // Called with the fixed coordinates, which are non-zero, so mostrar_mapa
-                        // takes the pinned-map path.
+                        // Called with the position read, so mostrar_mapa takes the pinned-map path.
                         mostrar_mapa(latitud, longitud);
                     }
                     catch (Exception y) { await DisplayAlert("Error", "No se pudo obtener la ubicación", "Aceptar"); }
@@ -209,7 +201,7 @@ namespace DENUNCIAS_CIUD
                     BindingContext = dr,
                     Label = dr.NOMBRE,
                     Type = PinType.SearchResult,
-                    Position = new Position(Convert.ToDouble(dr.LATITUD), Convert.ToDouble(dr.LONGITUD))
+                    Position = new Position(Convert.ToDouble(dr.LATITUD, CultureInfo.InvariantCulture), Convert.ToDouble(dr.LONGITUD, CultureInfo.InvariantCulture))
                 };
                 mapa.Pins.Add(p);
             }

@@ -59,7 +59,7 @@ namespace DENUNCIAS_CIUD
             // typed-address mode with the saved fields. Any other value leaves the initial choice
             // screen.
             if (denunciar.ubicado == 1) {
-                GridUbiGPS.IsVisible = true; GridMain.IsVisible = true;
+                GridUbiGPS.IsVisible = true; GridMain.IsVisible = false;
                 b_si.TextColor = Color.White;
                 b_si.BackgroundColor = Color.FromHex("A13B9A");
                 latitud = denunciar.latitud;
@@ -287,11 +287,10 @@ namespace DENUNCIAS_CIUD
             denunciar = arg2;
         }
 
-        void B_Si_Clicked(object sender, EventArgs e) {
+        async void B_Si_Clicked(object sender, EventArgs e) {
 
-            // checkPerm is not awaited, so ubicar below starts before the permission answer
-            // arrives.
-            checkPerm();
+            // The permission is answered before ubicar below asks for the position.
+            await checkPerm();
             GridUbiGPS.IsVisible = true; GridMain.IsVisible = false;
             b_si.TextColor = Color.White;
             b_si.BackgroundColor = Color.FromHex("A13B9A");
@@ -351,6 +350,12 @@ namespace DENUNCIAS_CIUD
         }
 
         void Cr_Consultar_MunicipiosCompleted(object sender, consultar_municipiosCompletedEventArgs e) {
+            // A failed call has no result to read: the user is told and the pickers stay empty.
+            if (e.Error != null)
+            {
+                Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", "Servicio no disponible, intente más tarde.", "Aceptar"));
+                return;
+            }
             ObservableCollection<clases_consultascatalogos_duales> mensajes = e.Result;
             ls = new List<catalogos_duales>();
             for (int i = 0; i < mensajes.Count; i++)
@@ -440,13 +445,14 @@ namespace DENUNCIAS_CIUD
                             else if (address.ToUpper().Contains("ENSENADA")) { pkr_municipio_gps.SelectedItem = "ENSENADA"; TxtAddress = address.ToUpper(); break; }
                             else if (address.ToUpper().Contains("TECATE")) { pkr_municipio_gps.SelectedItem = "TECATE"; TxtAddress = address.ToUpper(); break; }
                             else if (address.ToUpper().Contains("ROSARITO")) { pkr_municipio_gps.SelectedItem = "ROSARITO"; TxtAddress = address.ToUpper(); break; }
-                            else if (address.ToUpper().Contains("SAN FELÍPE")) { pkr_municipio_gps.SelectedItem = "MEXICALI"; TxtAddress = address.ToUpper(); break; }
+                            else if (address.ToUpper().Contains("SAN FELIPE")) { pkr_municipio_gps.SelectedItem = "MEXICALI"; TxtAddress = address.ToUpper(); break; }
                             else if (address.ToUpper().Contains("SAN QUINTÍN")) { pkr_municipio_gps.SelectedItem = "ENSENADA"; TxtAddress = address.ToUpper(); break; }
                             else { pkr_municipio_gps.Title = "Seleccionar municipio"; }
                         }
 
                         l_msg.Text = TxtAddress; l_msg.IsVisible = true;
                         mostrar_mapa(latitud, longitud);
+                        b_geo.IsVisible = false; img_ubicado.IsVisible = true;
 
                     }
                     catch (Exception ex)
@@ -455,9 +461,9 @@ namespace DENUNCIAS_CIUD
                         await DisplayAlert("Error", "No se pudo obtener la ubicación", "Aceptar");
                     }
 
-                    // The button state is reset after both success and failure. b_geo is hidden
-                    // and img_ubicado is shown even when no position was obtained.
-                    b_geo.Text = "Obtener Ubicación"; b_geo.IsEnabled = true; b_geo.IsVisible = false; img_ubicado.IsVisible = true;
+                    // The button state is reset after both success and failure; only a position
+                    // read hides b_geo and shows img_ubicado, so a failure can be retried.
+                    b_geo.Text = "Obtener Ubicación"; b_geo.IsEnabled = true;
                     ai_maps.IsRunning = false; b_si.IsEnabled = true; b_no.IsEnabled = true;
 
                 }

@@ -392,6 +392,8 @@ namespace DENUNCIAS_CIUD
         /// </summary>
         private void Click_no_anoimo_Tapped(object sender, EventArgs e)
         {
+            // Only leaving anonymous mode restores; a tap in named mode keeps what is typed.
+            bool era_anonima = denuncia_anonima == 1;
             // 0 means a named report. This value selects the validation branch and decides whether
             // the confirmation mail is sent.
             denuncia_anonima = 0;
@@ -411,11 +413,14 @@ namespace DENUNCIAS_CIUD
             txt_tel.IsEnabled = true;
             txt_correo.IsEnabled = true;
 
-            txt_nombre.Text = nombre;
-            txt_ape_pat.Text = ape_par;
-            txt_ape_mat.Text = ape_mat;
-            txt_tel.Text = tel;
-            txt_correo.Text = correo;
+            if (era_anonima)
+            {
+                txt_nombre.Text = nombre;
+                txt_ape_pat.Text = ape_par;
+                txt_ape_mat.Text = ape_mat;
+                txt_tel.Text = tel;
+                txt_correo.Text = correo;
+            }
         }
 
         /// <summary>
@@ -424,6 +429,9 @@ namespace DENUNCIAS_CIUD
         /// </summary>
         private void Click_anonimo_Tapped(object sender, EventArgs e)
         {
+            // Already anonymous: the entries are blank, and saving them would lose the typed data.
+            if (denuncia_anonima == 1)
+                return;
             denuncia_anonima = 1;
 
             img_anonimo.Source = "anonimo.png";
@@ -848,6 +856,12 @@ namespace DENUNCIAS_CIUD
         /// <param name="e"></param>
         private void Cr_Consultar_MunicipiosCompleted(object sender, consultar_municipiosCompletedEventArgs e)
         {
+            // A failed call has no result to read: the user is told and the picker stays empty.
+            if (e.Error != null)
+            {
+                Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", "Servicio no disponible, intente más tarde.", "Aceptar"));
+                return;
+            }
             // The service rows are copied into ls, which the municipality picker handler reads to
             // map a description back to its ID.
             ObservableCollection<clases_consultascatalogos_duales> ls_catd = e.Result;
@@ -933,7 +947,7 @@ namespace DENUNCIAS_CIUD
                     // ending "_357_2.mp4". The send validation, the recorder and the player rely
                     // on the "_<rubro>.mp4" ending, as in Evidencias.
                     int num_milisegundos = DateTime.Now.Second + DateTime.Now.Millisecond;
-                    var filename = DateTime.Now.ToString("ddMMYYYY") + DateTime.Now.Second.ToString() + "_" +
+                    var filename = DateTime.Now.ToString("ddMMyyyy") + DateTime.Now.Second.ToString() + "_" +
                         random.Next(num_milisegundos, num_milisegundos + 1).ToString() + "_" +rubro+
                         ".mp4";
                     // Mode 1 starts recording and returns the file path, which is kept until the
@@ -1069,23 +1083,31 @@ namespace DENUNCIAS_CIUD
 
                 if (locator.IsGeolocationEnabled && locator.IsGeolocationAvailable)
                 {
-                    // The timeout is 100000 ms, which is 100 seconds.
-                    Plugin.Geolocator.Abstractions.Position position = await locator.GetPositionAsync(timeout: TimeSpan.FromMilliseconds(100000));
+                    try
+                    {
+                        // The timeout is 100000 ms, which is 100 seconds.
+                        Plugin.Geolocator.Abstractions.Position position = await locator.GetPositionAsync(timeout: TimeSpan.FromMilliseconds(100000));
 
-                    // Storing the fix here is what lets mostrar_mapa take its located branch and
-                    // lets validation skip colonia, calle and intersección.
-                    latitud = position.Latitude;
-                    longitud = position.Longitude;
-
-
-                    //Ponemos las coordenads de la geolocalizacion en lat/long
-                    Position loc_geo = new Position(latitud, longitud);
-
-                    var possibleAddresses = await geoCoder.GetAddressesForPositionAsync(loc_geo);
+                        // Storing the fix here is what lets mostrar_mapa take its located branch and
+                        // lets validation skip colonia, calle and intersección.
+                        latitud = position.Latitude;
+                        longitud = position.Longitude;
 
 
-                    //Mostramos el mapa con la posición
-                    mostrar_mapa(latitud, longitud);
+                        //Ponemos las coordenads de la geolocalizacion en lat/long
+                        Position loc_geo = new Position(latitud, longitud);
+
+                        var possibleAddresses = await geoCoder.GetAddressesForPositionAsync(loc_geo);
+
+
+                        //Mostramos el mapa con la posición
+                        mostrar_mapa(latitud, longitud);
+                    }
+                    catch (Exception)
+                    {
+                        // A timeout or a geocoder failure is told, and the position can be asked again.
+                        await DisplayAlert("Error", "No se pudo obtener la ubicación", "OK");
+                    }
 
                    ai_maps.IsRunning = false;
                 }
@@ -1219,7 +1241,8 @@ namespace DENUNCIAS_CIUD
 
             IUploadMultimedia ium = DependencyService.Get<IUploadMultimedia>();
 
-            //Metodo que se dispara al subir un archivo
+            //Metodo que se dispara al subir un archivo (una vez por cliente, aunque se envíe de nuevo)
+            ir.subir_archivoCompleted -= Ir_Subir_ArchivoCompleted;
             ir.subir_archivoCompleted += Ir_Subir_ArchivoCompleted;
 
             // Audios are uploaded first with type 3 and carry their rubro, so the service can tell
@@ -1273,6 +1296,12 @@ namespace DENUNCIAS_CIUD
         {
             Device.BeginInvokeOnMainThread(async () =>
             {
+                // A failed upload has no result to read: the user is told the file did not go.
+                if (e.Error != null)
+                {
+                    await Application.Current.MainPage.DisplayAlert("Mensaje", "Ocurrio un error al subir un archivo", "Aceptar");
+                    return;
+                }
                 var resultado_int = e.Result;
 
             });
@@ -1297,6 +1326,7 @@ namespace DENUNCIAS_CIUD
         private void enviar_mail(string correo, string mensaje, string folio, int anonima, string latitud, string longitud)
         {
 
+            ir.enviar_correoCompleted -= Ir_Enviar_CorreoCompleted;
             ir.enviar_correoCompleted += Ir_Enviar_CorreoCompleted;
 
             ir.enviar_correoAsync(correo, mensaje, folio, anonima, latitud, longitud);
@@ -1320,17 +1350,17 @@ namespace DENUNCIAS_CIUD
                 //Identificamos si se están registradno los datos de las personas
                 if (!(txt_descripcion_agredidos.Text == ph_agredidos))
                 {
-                    txt_descripcion_agredidos.Text.Trim();
+                    txt_descripcion_agredidos.Text = txt_descripcion_agredidos.Text.Trim();
                 }
 
                 if (!(txt_descripcion_agresor.Text == ph_agresor))
                 {
-                    txt_descripcion_agresor.Text.Trim();
+                    txt_descripcion_agresor.Text = txt_descripcion_agresor.Text.Trim();
                 }
 
                 if (!(ed_sucedo.Text == ph_suceso))
                 {
-                    ed_sucedo.Text.Trim();
+                    ed_sucedo.Text = ed_sucedo.Text.Trim();
                 }
 
                 int val_existe_audio_tipo_1 = 0;
@@ -1368,12 +1398,12 @@ namespace DENUNCIAS_CIUD
                     (latitud == 0 && string.IsNullOrEmpty(txt_colonia_aux.Text)) ||
                     (latitud == 0 && string.IsNullOrEmpty(txt_calle_aux.Text)) ||
                     (latitud == 0 && string.IsNullOrEmpty(txt_inter_aux.Text)) ||
-                    (txt_descripcion_agresor.Text == (ph_agresor + "1") && val_existe_audio_tipo_2 == 0) ||
-                    (txt_descripcion_agredidos.Text == (ph_agredidos + "1") && val_existe_audio_tipo_1 == 0) ||
-                    (ed_sucedo.Text == (ph_suceso + "1") && val_existe_audio_tipo_3 == 0) ||
-                    (txt_descripcion_agresor.Text == "0" && val_existe_audio_tipo_2 == 0) ||
-                    (txt_descripcion_agredidos.Text == "0" && val_existe_audio_tipo_1 == 0) ||
-                    (ed_sucedo.Text == "0" && val_existe_audio_tipo_3 == 0) ||
+                    (txt_descripcion_agresor.Text == ph_agresor && val_existe_audio_tipo_2 == 0) ||
+                    (txt_descripcion_agredidos.Text == ph_agredidos && val_existe_audio_tipo_1 == 0) ||
+                    (ed_sucedo.Text == ph_suceso && val_existe_audio_tipo_3 == 0) ||
+                    (string.IsNullOrEmpty(txt_descripcion_agresor.Text) && val_existe_audio_tipo_2 == 0) ||
+                    (string.IsNullOrEmpty(txt_descripcion_agredidos.Text) && val_existe_audio_tipo_1 == 0) ||
+                    (string.IsNullOrEmpty(ed_sucedo.Text) && val_existe_audio_tipo_3 == 0) ||
                     string.IsNullOrEmpty(txt_correo.Text))
                     {
                         campo_vacio = 1;
@@ -1390,9 +1420,9 @@ namespace DENUNCIAS_CIUD
                         (latitud == 0 && string.IsNullOrEmpty(txt_colonia_aux.Text)) ||
                         (latitud == 0 && string.IsNullOrEmpty(txt_calle_aux.Text)) ||
                         (latitud == 0 && string.IsNullOrEmpty(txt_inter_aux.Text)) ||
-                        (txt_descripcion_agresor.Text == (ph_agresor + "1") && val_existe_audio_tipo_2 == 0) ||
-                        (txt_descripcion_agredidos.Text == (ph_agredidos + "1") && val_existe_audio_tipo_1 == 0) ||
-                        (ed_sucedo.Text == (ph_suceso + "1") && val_existe_audio_tipo_3 == 0))
+                        (txt_descripcion_agresor.Text == ph_agresor && val_existe_audio_tipo_2 == 0) ||
+                        (txt_descripcion_agredidos.Text == ph_agredidos && val_existe_audio_tipo_1 == 0) ||
+                        (ed_sucedo.Text == ph_suceso && val_existe_audio_tipo_3 == 0))
                     {
                         campo_vacio = 1;
                     }
@@ -1554,6 +1584,8 @@ namespace DENUNCIAS_CIUD
                     else
                     {
 
+                        // Each handler once on this long-lived client, however often the report is sent.
+                        ir.registrar_denunciaCompleted -= Ir_Registrar_DenunciaCompleted;
                         ir.registrar_denunciaCompleted += Ir_Registrar_DenunciaCompleted;
 
                         //Definimos la actividad de carga 
@@ -1563,6 +1595,7 @@ namespace DENUNCIAS_CIUD
                         l_registrando.Text = "Registrando denuncia";
 
                         //Insertamos y mostramos el folio en la misma transaccion
+                        ir.registrar_folioCompleted -= Ir_Registrar_FolioCompleted;
                         ir.registrar_folioCompleted += Ir_Registrar_FolioCompleted;
 
                         // The form asks no victim/witness type, so tipo_denunciante goes as 0.
@@ -1623,9 +1656,10 @@ namespace DENUNCIAS_CIUD
         {
             Device.BeginInvokeOnMainThread(async () =>
             {
-                ObservableCollection<clases_consultasconsecutivo_folio_id_registro> c_folio = e.Result;
+                // A failed call (no service) has no result to read, and counts as a failed registration.
+                ObservableCollection<clases_consultasconsecutivo_folio_id_registro> c_folio = e.Error == null ? e.Result : null;
 
-                if (c_folio[0].ID_REGISTRO != "0")
+                if (c_folio != null && c_folio[0].ID_REGISTRO != "0")
                 {
                     folio = armar_folio(mun_id, c_folio[0].CON_FOLIO, out string num_rot);
 
@@ -1633,6 +1667,7 @@ namespace DENUNCIAS_CIUD
                 }
                 else
                 {
+                    ai.IsRunning = false;
                     await DisplayAlert("Mensaje", "Ocurrio un error", "Aceptar");
                 }
 
@@ -1644,7 +1679,7 @@ namespace DENUNCIAS_CIUD
             {
                 //Verificamos que se haya actualizado el registro correctamente
                 if (
-                     Int32.Parse(e.Result.ToString()) > 0
+                     e.Error == null && Int32.Parse(e.Result.ToString()) > 0
                   )
                 {
                     // Files are uploaded only after the folio exists, because image names and

@@ -166,6 +166,8 @@ namespace DENUNCIAS_CIUD
             TextCell text_cell = new TextCell();
             text_cell.Text = "Registrar";
             text_cell.TextColor= Color.Black;
+            // The toolbar item shows the cell's text; its colour is the bar's.
+            Text = text_cell.Text;
          
         }
     }

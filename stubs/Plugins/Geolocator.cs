@@ -4,6 +4,7 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Plugin.Geolocator.Abstractions;
+using Plugin.Permissions.Abstractions;
 using Plugins;
 
 namespace Plugin.Geolocator.Abstractions
@@ -62,9 +63,13 @@ namespace Plugin.Geolocator
         public bool IsListening { get; private set; }
         public event EventHandler<PositionEventArgs> PositionChanged;
 
-        /// <summary>The current fix, or the next one; cancelled (TaskCanceledException) when the timeout passes first.</summary>
+        /// <summary>The current fix, or the next one; cancelled (TaskCanceledException) when the timeout passes first. Without
+        /// the location permission it fails, as Android refuses the position to an app that has not been granted it.</summary>
         public Task<Position> GetPositionAsync(TimeSpan? timeout = null, CancellationToken? token = null, bool includeHeading = false)
         {
+            lock (Telefono.candado)
+                if (!Telefono.concedidos.Contains(Permission.Location))
+                    return Task.FromException<Position>(new UnauthorizedAccessException("Location permission not granted"));
             var fix = Telefono.EsperarPosicion();
             if (fix.IsCompleted || timeout == null && token == null) return fix;
             var fin = new TaskCompletionSource<Position>(TaskCreationOptions.RunContinuationsAsynchronously);

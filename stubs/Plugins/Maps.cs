@@ -66,8 +66,9 @@ namespace Xamarin.Forms.Maps
                 return r.ReadToEnd().Split('\n').Skip(1).Where(l => l.Trim() != "").Select(l => l.Trim().Split(',')).ToList();
         });
 
-        /// <summary>The nearest place: "name, MUNICIPALITY, Baja California, México" (already completed).</summary>
-        public Task<IEnumerable<string>> GetAddressesForPositionAsync(Position position)
+        /// <summary>The nearest place: "name, MUNICIPALITY, Baja California, México", answered off the caller's thread as
+        /// Android's geocoder answers.</summary>
+        public Task<IEnumerable<string>> GetAddressesForPositionAsync(Position position) => Task.Run(() =>
         {
             Func<string[], double> distancia = l =>
             {
@@ -76,7 +77,7 @@ namespace Xamarin.Forms.Maps
                 return dx * dx + dy * dy;
             };
             var l0 = lugares.Value.OrderBy(distancia).First();
-            return Task.FromResult<IEnumerable<string>>(new[] { $"{l0[0]}, {l0[1].ToUpper()}, Baja California, México" });
-        }
+            return (IEnumerable<string>)new[] { $"{l0[0]}, {l0[1].ToUpper()}, Baja California, México" };
+        });
     }
 }
