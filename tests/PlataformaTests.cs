@@ -191,7 +191,7 @@ public class PlataformaTests : IDisposable
         File.Copy(nota, otra, true);
         var audios = new List<urls_audio> { new urls_audio { DESCR = nota, RUBRO = "1" }, new urls_audio { DESCR = otra, RUBRO = "2" } };
         Image img = new Image { Source = "btn_playing.png" }, img2 = new Image { Source = "btn_playing.png" };
-        void Play(int accion, Image i, string rubro) => p.Invocar(() => { DependencyService.Get<IReoroducir>().play_audio(accion, i, audios, rubro); return 0; });
+        void Play(int accion, Image i, string rubro) => p.Invocar(() => { DependencyService.Get<IReproducir>().play_audio(accion, i, audios, rubro); return 0; });
         string Icono(Image i) => p.Invocar(() => ((FileImageSource)i.Source).File);
         Play(1, img, "1");
         p.Ejecutar("sleep 1");

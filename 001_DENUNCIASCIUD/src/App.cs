@@ -6,7 +6,7 @@ namespace DENUNCIAS_CIUD
     {
         // Medidas de la pantalla; la actividad de Android las toma del display y las páginas
         // las comparan para redimensionar.
-        public static int ScreenWitdh;
+        public static int ScreenWidth;
         public static int ScreenHeight;
 
         public App()

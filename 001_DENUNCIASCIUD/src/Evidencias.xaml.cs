@@ -225,7 +225,7 @@ namespace DENUNCIAS_CIUD
             switch (tipo)
             {
                 case 1:
-                    if (App.ScreenWitdh <= 480)
+                    if (App.ScreenWidth <= 480)
                     {
                         grMain.RowDefinitions[0].Height = 30;
                         grMain.RowDefinitions[1].Height = 60;
@@ -239,18 +239,18 @@ namespace DENUNCIAS_CIUD
                         img_avanzar.HeightRequest = 25;
                     }
 
-                    if (App.ScreenWitdh == 720)
+                    if (App.ScreenWidth == 720)
                     {
                         img_barra.HeightRequest = 35;
                     }
                     break;
                 case 2:
-                    if (App.ScreenWitdh > 420)
+                    if (App.ScreenWidth > 420)
                     {
                         grMain.RowDefinitions[0].Height = 70;
                     }
 
-                    if (App.ScreenWitdh <= 320)
+                    if (App.ScreenWidth <= 320)
                     {                    
                         grMain.RowDefinitions[0].Height = 30;
                         grMain.RowDefinitions[1].Height = 60;
@@ -312,25 +312,25 @@ namespace DENUNCIAS_CIUD
 
         private void click_im()
         {
-            TapGestureRecognizer tapGestureRecognizer14 = new TapGestureRecognizer();
-            tapGestureRecognizer14.Tapped += Click_retro_Tapped;
-            img_retro.GestureRecognizers.Add(tapGestureRecognizer14);
+            TapGestureRecognizer gestureImageBack = new TapGestureRecognizer();
+            gestureImageBack.Tapped += Click_retro_Tapped;
+            img_retro.GestureRecognizers.Add(gestureImageBack);
 
-            TapGestureRecognizer tapGestureRecognizer15 = new TapGestureRecognizer();
-            tapGestureRecognizer15.Tapped += Click_avanzar_Tapped;
-            img_avanzar.GestureRecognizers.Add(tapGestureRecognizer15);
+            TapGestureRecognizer gestureImageAvnz = new TapGestureRecognizer();
+            gestureImageAvnz.Tapped += Click_avanzar_Tapped;
+            img_avanzar.GestureRecognizers.Add(gestureImageAvnz);
 
-            TapGestureRecognizer tapGestureRecognizer16 = new TapGestureRecognizer();
-            tapGestureRecognizer16.Tapped += Click_add_imagen_Tapped;
-            img_add_imagen.GestureRecognizers.Add(tapGestureRecognizer16);
+            TapGestureRecognizer gestureAddImagen = new TapGestureRecognizer();
+            gestureAddImagen.Tapped += Click_add_imagen_Tapped;
+            img_add_imagen.GestureRecognizers.Add(gestureAddImagen);
 
-            TapGestureRecognizer tapGestureRecognizer17 = new TapGestureRecognizer();
-            tapGestureRecognizer17.Tapped += Click_Grabar_Tapped;
-            img_micro.GestureRecognizers.Add(tapGestureRecognizer17);
+            TapGestureRecognizer gestureGrabar = new TapGestureRecognizer();
+            gestureGrabar.Tapped += Click_Grabar_Tapped;
+            img_micro.GestureRecognizers.Add(gestureGrabar);
 
-            TapGestureRecognizer tapGestureRecognizer18 = new TapGestureRecognizer();
-            tapGestureRecognizer18.Tapped += Click_Rep_Tapped;
-            img_player.GestureRecognizers.Add(tapGestureRecognizer18);
+            TapGestureRecognizer gestureReproducir = new TapGestureRecognizer();
+            gestureReproducir.Tapped += Click_Rep_Tapped;
+            img_player.GestureRecognizers.Add(gestureReproducir);
         }
 
         private async void Click_retro_Tapped(object sender, EventArgs e)
@@ -667,13 +667,13 @@ namespace DENUNCIAS_CIUD
                 // has still been read.
                 byte[] datos = multimedia.data_archivo(url_archivo);
 
-                string[] myString = url_complete.Split('/');
+                string[] partes_url = url_complete.Split('/');
                 string[] extensiones = url_complete.Split('.');
 
                 //VALIDAR
                 for (int i = 0; i < ls_urls_lv.Count; i++)
                 {
-                    if (ls_urls_lv[i].DESCR == myString[myString.Length - 1])
+                    if (ls_urls_lv[i].DESCR == partes_url[partes_url.Length - 1])
                     {
                         band = 1;
                         break;
@@ -703,7 +703,7 @@ namespace DENUNCIAS_CIUD
                     DATA = datos
                 });
 
-                ls_urls_lv.Add(new urls() { DESCR = myString[myString.Length - 1], URL_REAL = icon });
+                ls_urls_lv.Add(new urls() { DESCR = partes_url[partes_url.Length - 1], URL_REAL = icon });
                 var dataTemplate = new DataTemplate(typeof(estilo_list_view_images));
                 lv_url_img.ItemsSource = null;
                 lv_url_img.ItemsSource = ls_urls_lv;
@@ -911,7 +911,7 @@ namespace DENUNCIAS_CIUD
                     url_audio = grabarAudio.grabar_audio(1, filename, url_audios, rubro_nota);
                     // The smaller font is used on every Android device, and also on iOS screens
                     // 480 wide or narrower.
-                    if (Device.RuntimePlatform == "Android" || App.ScreenWitdh <= 480)
+                    if (Device.RuntimePlatform == "Android" || App.ScreenWidth <= 480)
                     {
                         l_grabando.FontSize = 14;
                     }
@@ -947,24 +947,24 @@ namespace DENUNCIAS_CIUD
         /// </summary>
         private void reproducir(int rep)
         {
-            IReoroducir rproducAudio = DependencyService.Get<IReoroducir>();
+            IReproducir reproducirAudio = DependencyService.Get<IReproducir>();
             string rubro_nota = "1";
             switch (rep)
             {
                 case 1:
                     {
-                        rproducAudio.play_audio(2, img_player, url_audios, rubro_nota);
+                        reproducirAudio.play_audio(2, img_player, url_audios, rubro_nota);
                         break;
                     }
                 case 2:
                     {
-                        rproducAudio.play_audio(1, img_player, url_audios, rubro_nota);
+                        reproducirAudio.play_audio(1, img_player, url_audios, rubro_nota);
                         break;
                     }
                 case 3:
                     {
-                        rproducAudio.play_audio(2, img_player, url_audios, rubro_nota);
-                        if (Device.RuntimePlatform == "Android" || App.ScreenWitdh <= 480)
+                        reproducirAudio.play_audio(2, img_player, url_audios, rubro_nota);
+                        if (Device.RuntimePlatform == "Android" || App.ScreenWidth <= 480)
                         {
                             l_grabando.FontSize = 14;
                         }

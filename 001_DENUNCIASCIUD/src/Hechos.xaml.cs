@@ -136,7 +136,7 @@ namespace DENUNCIAS_CIUD
             {
                 foreach (var item in tp_violencia.Keys)
                 {
-                    pkr_tpviolencia.Items.Add(item.ToString());
+                    pkr_tpviolencia.Items.Add(item);
                 }
                 if (denunciar.hecho == 1)
                 {
@@ -191,7 +191,7 @@ namespace DENUNCIAS_CIUD
                     pkr_tpviolencia.BackgroundColor = Color.White;
                     // Android phone layouts at 480 wide or less get smaller rows, buttons and
                     // fonts.
-                    if(App.ScreenWitdh <= 480) //Telefonos abajo de 5 pulgadas
+                    if(App.ScreenWidth <= 480) //Telefonos abajo de 5 pulgadas
                     {
                         gridHechos.RowDefinitions[0].Height = 30;
                         gridHechos.RowDefinitions[2].Height = 35;
@@ -227,18 +227,18 @@ namespace DENUNCIAS_CIUD
                         img_avanzar.HeightRequest = 25;
                         pkr_tpviolencia.CustomFontSize = "12";
                     }
-                    if (App.ScreenWitdh == 720)
+                    if (App.ScreenWidth == 720)
                     {
                         img_barra.HeightRequest = 35;
                     }
                     break;
                 case 2: //iOS
-                    if (App.ScreenWitdh > 420)
+                    if (App.ScreenWidth > 420)
                     {
                         gridHechos.RowDefinitions[0].Height = 70;                        
                         pkr_tpviolencia.CustomFontSize = "14";
                     }
-                    if (App.ScreenWitdh <= 320)
+                    if (App.ScreenWidth <= 320)
                     {
                         gridHechos.RowDefinitions[7].Height = 30;
                         img_retro.HeightRequest = 25;

@@ -5,7 +5,7 @@ using Xamarin.Forms.Xaml;
 namespace DENUNCIAS_CIUD
 {
     /// <summary>
-    /// Main menu shell. lauch 1 opens the home page and 2 opens settings; any other value leaves
+    /// Main menu shell. launch 1 opens the home page and 2 opens settings; any other value leaves
     /// Detail unset.
     /// </summary>
     public class MainDenPageCS : MasterDetailPage
@@ -13,14 +13,14 @@ namespace DENUNCIAS_CIUD
       	MasterMain masterPage;
       	NavigationPage PagePrincipal;
      	estilo_nav_bar env = new estilo_nav_bar();
-      	public MainDenPageCS(int lauch){
+      	public MainDenPageCS(int launch){
       		
             masterPage = new MasterMain();
             BackgroundColor=Color.White;
             Master = masterPage;
 			// One shared home page is kept so every "INICIO" button returns to the same instance.
 			PagePrincipal = new MyNavPage(new Principal());
-			switch(lauch){
+			switch(launch){
 				case 1:
 					Detail = PagePrincipal;
 					break;

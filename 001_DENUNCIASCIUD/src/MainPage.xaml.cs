@@ -84,7 +84,7 @@ namespace DENUNCIAS_CIUD
             {
                 case 1:
                     //SE REDIMENSIONA PARA ANDROID
-                    if (App.ScreenWitdh <= 480)
+                    if (App.ScreenWidth <= 480)
                     {
                         GridMain.RowDefinitions[0].Height = 200;
                         b_denuncia.HeightRequest = 35;
@@ -92,7 +92,7 @@ namespace DENUNCIAS_CIUD
                         b_sos.HeightRequest = 35;
                     }
                     else
-                    if (App.ScreenWitdh == 1080)
+                    if (App.ScreenWidth == 1080)
                     {
                         GridMain.RowDefinitions[0].Height = 250;
                     }
@@ -103,11 +103,11 @@ namespace DENUNCIAS_CIUD
                     break;
                 case 2:
                     //SE REDIMENSIONA PARA IOS
-                    if (App.ScreenWitdh >= 768)
+                    if (App.ScreenWidth >= 768)
                     {
                         GridMain.RowDefinitions[0].Height = 400;
                     }
-                    if (App.ScreenWitdh <= 320)
+                    if (App.ScreenWidth <= 320)
                     {
                         GridMain.RowDefinitions[0].Height = 230;
                         b_denuncia.HeightRequest = 35;

@@ -90,13 +90,13 @@ namespace DENUNCIAS_CIUD
             switch (tipo)
             {
                 case 1:
-                    int scrnWidth = App.ScreenWitdh;
+                    int scrnWidth = App.ScreenWidth;
                     break;
 
                 case 2:
                     // Only widths of 320 or less meet this condition, since the second test
                     // already implies the first.
-                    if (App.ScreenWitdh <= 420 && App.ScreenWitdh <= 320)
+                    if (App.ScreenWidth <= 420 && App.ScreenWidth <= 320)
                     {
                         img_retro.HeightRequest = 25;
                     }
@@ -264,11 +264,11 @@ namespace DENUNCIAS_CIUD
         async System.Threading.Tasks.Task municipio(double latmp,double longmp)
         {
             Geocoder geoCoder = new Geocoder();
-            Position position2 = new Position(latmp, longmp);
+            Position position = new Position(latmp, longmp);
             System.Collections.Generic.IEnumerable<string> possibleAddresses = new string[0];
             try
             {
-                possibleAddresses = await geoCoder.GetAddressesForPositionAsync(position2);
+                possibleAddresses = await geoCoder.GetAddressesForPositionAsync(position);
             }
             catch (Exception) { }
             mun = 0;

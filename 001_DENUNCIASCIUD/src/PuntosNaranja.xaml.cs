@@ -34,7 +34,7 @@ namespace DENUNCIAS_CIUD
             // ubicar is async void and its work is posted to the main thread, so this catch only
             // sees synchronous failures, not errors from the location lookup.
             try { ubicar(); }
-            catch (Exception su) { DisplayAlert("Error", su.Message, "Aceptar"); }
+            catch (Exception ex) { DisplayAlert("Error", ex.Message, "Aceptar"); }
 
         }
 

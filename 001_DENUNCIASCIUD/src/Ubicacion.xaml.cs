@@ -44,7 +44,7 @@ namespace DENUNCIAS_CIUD
             
             // Reports sent by other pages under "UpdateFromHe" replace the report held by this
             // page.
-            MessagingCenter.Subscribe<Page, mDenuncia>(this, "UpdateFromHe", messageCallBack, null);
+            MessagingCenter.Subscribe<Page, mDenuncia>(this, "UpdateFromHe", messageCallBack);
             bind_header();
             pkr_municipio.SelectedIndexChanged += Pkr_Municipio_SelectedIndexChanged;
             pkr_municipio_gps.SelectedIndexChanged += Pkr_Municipio_Gps_SelectedIndexChanged;
@@ -132,7 +132,7 @@ namespace DENUNCIAS_CIUD
                 case 1:
                     // These sizes apply only to Android screens at most 480 wide. A width of
                     // exactly 720 only changes the bar height.
-                    if (App.ScreenWitdh <= 480) {
+                    if (App.ScreenWidth <= 480) {
 
 
                     //Seccion inicial
@@ -202,7 +202,7 @@ namespace DENUNCIAS_CIUD
 
                         img_avanzar.HeightRequest = 25;
                     }
-                    if (App.ScreenWitdh == 720) {
+                    if (App.ScreenWidth == 720) {
                         img_barra.HeightRequest = 35;
                     }
 
@@ -210,12 +210,12 @@ namespace DENUNCIAS_CIUD
                 break;
                 case 2:
                     //Seccion inicial
-                    if (App.ScreenWitdh > 420) {
+                    if (App.ScreenWidth > 420) {
                         GridMain.RowDefinitions[0].Height = new GridLength(70);
                         GridUbiTxt.RowDefinitions[0].Height = new GridLength(70);
                         GridUbiGPS.RowDefinitions[0].Height = new GridLength(70);
                     }
-                    else if (App.ScreenWitdh <= 320) {
+                    else if (App.ScreenWidth <= 320) {
 
                         //Seccion para Ubicacion por captura
                         GridUbiTxt.RowDefinitions[0].Height = new GridLength(30);
@@ -356,14 +356,14 @@ namespace DENUNCIAS_CIUD
                 Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", "Servicio no disponible, intente más tarde.", "Aceptar"));
                 return;
             }
-            ObservableCollection<clases_consultascatalogos_duales> mensajes = e.Result;
+            ObservableCollection<clases_consultascatalogos_duales> resultado = e.Result;
             ls = new List<catalogos_duales>();
-            for (int i = 0; i < mensajes.Count; i++)
+            for (int i = 0; i < resultado.Count; i++)
             {
                 ls.Add(new catalogos_duales
                 {
-                    DESCR = mensajes[i].DESCR,
-                    ID = mensajes[i].ID
+                    DESCR = resultado[i].DESCR,
+                    ID = resultado[i].ID
                 });
             }
             // A repeated description from the service makes Add throw here, before any picker item
@@ -381,8 +381,8 @@ namespace DENUNCIAS_CIUD
 
                 foreach (string desc in municipios.Keys)
                 {
-                    pkr_municipio.Items.Add(((string)desc).ToString());
-                    pkr_municipio_gps.Items.Add(((string)desc).ToString());
+                    pkr_municipio.Items.Add(desc);
+                    pkr_municipio_gps.Items.Add(desc);
                 }
 
                 // The selection is restored only after the items exist, because setting
@@ -429,12 +429,12 @@ namespace DENUNCIAS_CIUD
                         // The timeout is 100000 ms, which is 100 seconds. Any failure while
                         // getting the position or the addresses goes to the catch below, which
                         // shows a generic message.
-                        var position = await locator.GetPositionAsync(TimeSpan.FromMilliseconds(100000), null, false);
+                        var position = await locator.GetPositionAsync(TimeSpan.FromMilliseconds(100000));
                         string TxtAddress = "";
                         latitud = position.Latitude;
                         longitud = position.Longitude;
-                        Position posici = new Position(latitud, longitud);
-                        foreach (var address in await geoCoder.GetAddressesForPositionAsync(posici))
+                        Position posicion = new Position(latitud, longitud);
+                        foreach (var address in await geoCoder.GetAddressesForPositionAsync(posicion))
                         {
                             // The first address that contains a known name sets the GPS picker by
                             // its text and keeps that address. The last two names pick a different

@@ -7,7 +7,7 @@ namespace DENUNCIAS_CIUD
         /// Holds the pair returned when a report is registered: its record id and folio number,
         /// both kept as strings.
         /// </summary>
-        public class onsecutivo_folio_id_registro
+        public class consecutivo_folio_id_registro
         {
             public string ID_REGISTRO { get; set; }
             public string CON_FOLIO { get; set; }

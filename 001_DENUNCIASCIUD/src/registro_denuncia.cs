@@ -93,10 +93,9 @@ namespace DENUNCIAS_CIUD
             InitializeComponent();
 
             //Configuramos el tiempo máximo del servicio
-            TimeSpan ts = new TimeSpan(0, 10, 0);
             // Only the insert client gets the ten-minute timeout. It carries the registration, the
             // file uploads and the mail, and video uploads can run long.
-            ir.InnerChannel.OperationTimeout = ts;
+            ir.InnerChannel.OperationTimeout = new TimeSpan(0, 10, 0);
 
             //Métodos de inicialización
             bind_header(this);
@@ -180,12 +179,12 @@ namespace DENUNCIAS_CIUD
                     url_fisicas.RemoveAll(x => x.DESCR == itm_sel.DESCR || x.DESCR.EndsWith("/" + itm_sel.DESCR));
 
                     //Creamos el estilo para el listview 
-                    DataTemplate estilo_list_view = new DataTemplate(typeof(estilo_list_view_images));
+                    DataTemplate estilo_imagenes = new DataTemplate(typeof(estilo_list_view_images));
                     // ls_urls_lv is a plain List, so the view only redraws after ItemsSource is
                     // set to null and then reassigned.
                     lv_url_img.ItemsSource = null;
                     lv_url_img.ItemsSource = ls_urls_lv;
-                    lv_url_img.ItemTemplate = estilo_list_view;
+                    lv_url_img.ItemTemplate = estilo_imagenes;
                 }
             }
         }
@@ -281,13 +280,13 @@ namespace DENUNCIAS_CIUD
 
             // The keys must be the same texts that llenar_picker_genero puts into the picker, or
             // the lookup below throws KeyNotFoundException.
-            Dictionary<string, string> opciones_datos_por_tipo_denuncia = new Dictionary<string, string>
+            Dictionary<string, string> opciones_sexo = new Dictionary<string, string>
             {
                 { "MASCULINO", "M" },
                 { "FEMENINO", "F"}
             };
 
-            sexo = opciones_datos_por_tipo_denuncia[descripcion_item_seleccionado];
+            sexo = opciones_sexo[descripcion_item_seleccionado];
         }
 
         /// <summary>
@@ -317,13 +316,13 @@ namespace DENUNCIAS_CIUD
         private void llenar_picker_genero()
         {
             // The dictionary order gives the picker order: MASCULINO, then FEMENINO.
-            Dictionary<string, string> opciones_datos_por_tipo_denuncia = new Dictionary<string, string>
+            Dictionary<string, string> opciones_sexo = new Dictionary<string, string>
             {
                 { "MASCULINO", "M" },
                 { "FEMENINO", "F"}
             };
 
-            foreach (var item in opciones_datos_por_tipo_denuncia.Keys)
+            foreach (var item in opciones_sexo.Keys)
             {
                 pkr_sexo.Items.Add(item);
             }
@@ -749,10 +748,10 @@ namespace DENUNCIAS_CIUD
                     ls_urls_lv.Add(new clases_generales.urls { DESCR = nombre_archivo, URL_REAL = icono });
 
                     //Creamos el estilo para el listview 
-                    DataTemplate estilo_list_view = new DataTemplate(typeof(estilo_list_view_images));
+                    DataTemplate estilo_imagenes = new DataTemplate(typeof(estilo_list_view_images));
                     lv_url_img.ItemsSource = null;
                     lv_url_img.ItemsSource = ls_urls_lv;
-                    lv_url_img.ItemTemplate = estilo_list_view;
+                    lv_url_img.ItemTemplate = estilo_imagenes;
                 }
             }
         }
@@ -887,7 +886,7 @@ namespace DENUNCIAS_CIUD
             {
                 foreach (var item in municipios.Keys)
                 {
-                    pkr_municipio.Items.Add(item.ToString());
+                    pkr_municipio.Items.Add(item);
                 }
 
             });
@@ -979,7 +978,7 @@ namespace DENUNCIAS_CIUD
 
         private void reproducir(string rubro, Image img)
         {
-            IReoroducir irec_reproducir = DependencyService.Get<IReoroducir>();
+            IReproducir irec_reproducir = DependencyService.Get<IReproducir>();
             FileImageSource source = (FileImageSource)img.Source;
 
             // As in Evidencias, the icon holds the state: btn_playing.png means this section's note
@@ -1235,7 +1234,7 @@ namespace DENUNCIAS_CIUD
         internal static void upload_multimedia(TRANS_INSERTAR.Iw_insertarClient ir, List<clases_generales.urls> u,List<clases_generales.urls_audio> a, string folio)
         {
             string file_to_upload = "";
-            string file_to_upload_1 = "";
+            string file_to_read = "";
             int tipo_file = 0;
             string ext_aux = "";
 
@@ -1266,7 +1265,7 @@ namespace DENUNCIAS_CIUD
                 if (u[i].DESCR.ToLower().EndsWith("mp4") || u[i].DESCR.ToLower().EndsWith("3gp") || u[i].DESCR.ToLower().EndsWith("mov"))
                 {
                     file_to_upload = u[i].DESCR;
-                    file_to_upload_1 = file_to_upload;
+                    file_to_read = file_to_upload;
                     tipo_file = 2;
                     ext_aux = u[i].DESCR.Substring(u[i].DESCR.Length - 3);
                 }
@@ -1276,16 +1275,16 @@ namespace DENUNCIAS_CIUD
                     // "002-TIJ-00042-ddMMyy" with i = 1 gives "002-TIJ-00042-ddMMyy-1.jpg". The
                     // resized copy is what gets read and sent, with type 1.
                     file_to_upload = folio + "-" + i.ToString() + ".jpg";
-                    file_to_upload_1 = redimensionar_imagen(u[i].DATA, file_to_upload, 771, 639);
+                    file_to_read = redimensionar_imagen(u[i].DATA, file_to_upload, 771, 639);
 
                     tipo_file = 1;
                 }
 
 
                 // An empty name means resizing refused the file, so it is not uploaded.
-                if (file_to_upload_1 != "")
+                if (file_to_read != "")
                 {
-                    var bytes_file = ium.data_archivo(file_to_upload_1);
+                    var bytes_file = ium.data_archivo(file_to_read);
 
                    ir.subir_archivoAsync(bytes_file, folio, -1, file_to_upload, tipo_file, i,"" ,ext_aux);
                 }
@@ -1302,7 +1301,7 @@ namespace DENUNCIAS_CIUD
                     await Application.Current.MainPage.DisplayAlert("Mensaje", "Ocurrio un error al subir un archivo", "Aceptar");
                     return;
                 }
-                var resultado_int = e.Result;
+                var resultado = e.Result;
 
             });
         }
@@ -1371,17 +1370,17 @@ namespace DENUNCIAS_CIUD
                 // in grabar_audio.
                 for (int i = 0; i < url_audios.Count; i++)
                 {
-                    if (url_audios[i].DESCR.EndsWith(1.ToString()+".mp4"))
+                    if (url_audios[i].DESCR.EndsWith("1.mp4"))
                     {
                         val_existe_audio_tipo_1 = 1;
                     }
 
-                    if (url_audios[i].DESCR.EndsWith(2.ToString() + ".mp4"))
+                    if (url_audios[i].DESCR.EndsWith("2.mp4"))
                     {
                         val_existe_audio_tipo_2 = 2;
                     }
 
-                    if (url_audios[i].DESCR.EndsWith(3.ToString() + ".mp4"))
+                    if (url_audios[i].DESCR.EndsWith("3.mp4"))
                     {
                         val_existe_audio_tipo_3 = 3;
                     }
@@ -1618,23 +1617,23 @@ namespace DENUNCIAS_CIUD
 
             // The consecutive is left-padded to 5 digits; for example, 42 becomes "00042".
             // A consecutive longer than 5 digits leaves num_rot empty.
-            if (con_folio.ToString().Length == 1)
+            if (con_folio.Length == 1)
             {
                 num_rot = "0000" + con_folio;
             }
-            else if (con_folio.ToString().Length == 2)
+            else if (con_folio.Length == 2)
             {
                 num_rot = "000" + con_folio;
             }
-            else if (con_folio.ToString().Length == 3)
+            else if (con_folio.Length == 3)
             {
                 num_rot = "00" + con_folio;
             }
-            else if (con_folio.ToString().Length == 4)
+            else if (con_folio.Length == 4)
             {
                 num_rot = "0" + con_folio;
             }
-            else if (con_folio.ToString().Length == 5)
+            else if (con_folio.Length == 5)
             {
                 num_rot = con_folio;
             }
@@ -1663,7 +1662,7 @@ namespace DENUNCIAS_CIUD
                 {
                     folio = armar_folio(mun_id, c_folio[0].CON_FOLIO, out string num_rot);
 
-                    ir.registrar_folioAsync((folio), Int32.Parse(c_folio[0].ID_REGISTRO), (num_rot), -1);
+                    ir.registrar_folioAsync(folio, Int32.Parse(c_folio[0].ID_REGISTRO), num_rot, -1);
                 }
                 else
                 {
@@ -1679,14 +1678,14 @@ namespace DENUNCIAS_CIUD
             {
                 //Verificamos que se haya actualizado el registro correctamente
                 if (
-                     e.Error == null && Int32.Parse(e.Result.ToString()) > 0
+                     e.Error == null && e.Result > 0
                   )
                 {
                     // Files are uploaded only after the folio exists, because image names and
                     // every upload call carry it.
                     await subir_archivos(url_fisicas, url_audios, folio);
 
-                    string leyenda = "Su denuncia ha sido registrada con folio:\n\n '" + (folio) + "'\n";
+                    string leyenda = "Su denuncia ha sido registrada con folio:\n\n '" + folio + "'\n";
 
                     //Leyenda por cada municipio
                     if (mun_id == "1")
@@ -1718,7 +1717,7 @@ namespace DENUNCIAS_CIUD
                         enviar_mail(txt_correo.Text.Trim(), leyenda, folio, denuncia_anonima, latitud.ToString(), longitud.ToString());
                     }
 
-                    await DisplayAlert("Mensaje", "Se ha registrado su denuncia con folio: " + (folio) + ", en un momento recibirá un correo con informacion para el seguimiento de la misma. ", "Aceptar");
+                    await DisplayAlert("Mensaje", "Se ha registrado su denuncia con folio: " + folio + ", en un momento recibirá un correo con informacion para el seguimiento de la misma. ", "Aceptar");
 
                     // The email entry is cleared before leaving so the address does not stay in
                     // the form.

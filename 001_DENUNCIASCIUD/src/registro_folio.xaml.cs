@@ -34,7 +34,7 @@ namespace DENUNCIAS_CIUD
         /// </summary>
         void Redimensionar()
         {
-            if (App.ScreenWitdh <= 480) //Celular inferior generalmente de 5 o más pulgadas
+            if (App.ScreenWidth <= 480) //Celular inferior generalmente de 5 o más pulgadas
             {
                 sl.Padding = new Thickness(35d,75d,35d,0d);
                 lbMsg1.FontSize = 11d;

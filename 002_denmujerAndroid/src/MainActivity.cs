@@ -18,7 +18,7 @@ namespace den_mujer.Android
             base.OnCreate(savedInstanceState);
             global::Xamarin.Forms.Forms.Init(this, savedInstanceState);
             // The pages size themselves from the display's width and height in pixels.
-            App.ScreenWitdh = Resources.DisplayMetrics.WidthPixels;
+            App.ScreenWidth = Resources.DisplayMetrics.WidthPixels;
             App.ScreenHeight = Resources.DisplayMetrics.HeightPixels;
             LoadApplication(new App());
         }

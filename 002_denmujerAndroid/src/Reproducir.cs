@@ -12,7 +12,7 @@ namespace den_mujer.Android
     /// Plays back the recorded voice note for a given rubro, found through Xamarin.Forms
     /// DependencyService.
     /// </summary>
-    public class Reproducir : IReoroducir
+    public class Reproducir : IReproducir
     {
         global::Android.Media.MediaPlayer player;
         public Reproducir()

@@ -9,7 +9,7 @@ namespace DENUNCIAS_CIUD
     /// Contract with no implementation in the shared code, so each platform must supply its own to
     /// be resolved at run time.
     /// </summary>
-    public interface IReoroducir
+    public interface IReproducir
     {
         void play_audio(int accion, Image img, List<urls_audio> url_audios, string rubro);
     }
