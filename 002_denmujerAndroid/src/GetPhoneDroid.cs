@@ -19,7 +19,7 @@ namespace den_mujer.Android
 			
 			Context context = global::Xamarin.Forms.Forms.Context.ApplicationContext;
 			TelephonyManager tMgr =
-				(TelephonyManager)context.GetSystemService("phone");
+				(TelephonyManager)context.GetSystemService(Context.TelephonyService);
    
 			 var mPhoneNumber = "00000000";
             mPhoneNumber = tMgr.Line1Number;

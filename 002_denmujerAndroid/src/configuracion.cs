@@ -12,7 +12,6 @@ public class configuracion :IConfiguration
         {
             get
             {
-                // "1" marks the phone as new, as the existing note says.
                 return "1"; //1-> El celular es nuevo sino #
             }
 
